@@ -53,6 +53,7 @@ namespace ProjectNXT
 
         private bool firstuseA = true;
         private bool firstuseB = true;
+        private bool firstuseC = true;
         private static bool firstuse = true;
 
         private bool Clicked = false;
@@ -566,7 +567,7 @@ namespace ProjectNXT
             else
             {
                 AsDegreesB = false;
-                labelDegreesC.Text = limitC.ToString();
+                labelDegreesB.Text = limitB.ToString();
             }
         }
 
@@ -577,6 +578,7 @@ namespace ProjectNXT
             {
                 AsDegreesC = true;
                 limitC = (uint)numericUpDown_Degrees_C.Value;
+                this.labelDegreesC.Text = (limitC).ToString();
             }
             else
             {
@@ -870,6 +872,12 @@ namespace ProjectNXT
         #region Rotator user control Motor C operations
         private void userControlRotatorC_FirstMouseClick(int angle, int distance, string heading, int PX, int PY, System.Windows.Forms.MouseEventArgs e)
         {
+            if (firstuseC)
+            {
+                firstuseC = false;
+                NxtMotor MotorC = new NxtMotor();
+                this.brick.MotorC = MotorC;
+            }
             if (e.Button == MouseButtons.Right)
             {
                 button_IdleC_Click(this, e);

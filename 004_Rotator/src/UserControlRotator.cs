@@ -25,9 +25,9 @@ namespace Rotator
 
         /// <summary>
         /// Static, so this flag and the colors and pointer angles below are shared by every
-        /// instance of the control.
+        /// instance of the control. It rests false, as the setters leave it.
         /// </summary>
-        private static bool Clicked = true;
+        private static bool Clicked = false;
  
         private int angle = 0;
 
@@ -168,8 +168,8 @@ namespace Rotator
         private void pictureBox_Rotator_MouseClick(object sender, MouseEventArgs e)
         {
             // Toggled before the move handler runs, so angle, distance and point2 are taken from
-            // this click only when the toggle leaves Clicked true. Clicked starts true, so the
-            // first click takes the else branch.
+            // this click only when the toggle leaves Clicked true. Clicked starts false, so the
+            // first click arms and the second one runs.
             Clicked = !Clicked;
 
             this.pictureBox_Rotator_MouseMove(sender, e);

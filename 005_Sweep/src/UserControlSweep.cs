@@ -167,6 +167,9 @@ namespace Sweep
             {
                 //data setting sugar
                 wheretopointObject = value;
+                //the object pointer marks where the object was found
+                ObjectFoundAt = value;
+                TellFound();
                 DoBitmap();
             }
         }
