@@ -73,8 +73,8 @@ namespace Sweep
             // to earlier bitmaps.
             if (myBitmap != null) { myBitmap.Dispose(); }
             // The bitmap matches the picture box size, so it covers the whole box when drawn at
-            // 0,0.
-            myBitmap = new Bitmap(pictureBox_Sweep.Width, pictureBox_Sweep.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+            // 0,0. Under Mono a 24 bpp bitmap cannot be drawn onto the screen, so it is 32 bpp.
+            myBitmap = new Bitmap(pictureBox_Sweep.Width, pictureBox_Sweep.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             //Rotate around the center point
             myMatrix.RotateAt(wheretopointSweep + trimpointerSweep, centerPoint);
             graph = Graphics.FromImage(myBitmap);

@@ -38,7 +38,7 @@ namespace WiimoteNXT
 			point1 = new Point(center, center);
 			point2 = new Point(center, center);
 			pointBlip = new Point(center - 2, center - 2);
-			myBitmap = new Bitmap(pictureBox_WiiMove.Width, pictureBox_WiiMove.Height, PixelFormat.Format24bppRgb);
+			myBitmap = new Bitmap(pictureBox_WiiMove.Width, pictureBox_WiiMove.Height, PixelFormat.Format32bppArgb); // 24 bpp cannot be drawn onto the screen under Mono
 			DoBitmap();
             pictureBox_WiiMove.Refresh(); 
 		}
