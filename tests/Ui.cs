@@ -43,18 +43,31 @@ namespace Tests
             }
         }
 
-        /// <summary>Runs act, and returns the text of the message box it shows, closing it.</summary>
+        static readonly HashSet<Form> closed = new HashSet<Form>();
+
+        /// <summary>Runs the message loop until done() holds (false on time-out).</summary>
+        public static bool Until(Func<bool> done, int ms = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!done())
+            {
+                if (DateTime.Now > end) return false;
+                Pump(20);
+            }
+            return true;
+        }
+
+        /// <summary>Runs act, and returns the texts of the message boxes it shows, closing each.</summary>
         public static string Dialog(Action act)
         {
-            string text = null;
+            string text = "";
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm")
+                    if (f.GetType().Name == "MessageBoxForm" && closed.Add(f))
                     {
-                        text = (string)f.GetType().GetField("msgbox_text", All).GetValue(f);
-                        timer.Stop();
+                        text += (string)f.GetType().GetField("msgbox_text", All).GetValue(f) + "\n";
                         f.Close();
                         return;
                     }
@@ -76,15 +89,21 @@ namespace Tests
     }
 
     /// <summary>The brick stand-in, started in the working directory on a COM port number.</summary>
-    sealed class Brick : IDisposable
+    public class Brick : StandIn
+    {
+        public Brick(int port, string name = "TestNXT") : base("NxtBrick.exe", port + " " + name, "NXT brick") { }
+    }
+
+    /// <summary>A stand-in program, started in the working directory, and the lines it prints.</summary>
+    public class StandIn : IDisposable
     {
         readonly Process process;
         readonly List<string> lines = new List<string>();
 
-        public Brick(int port, string name = "TestNXT")
+        public StandIn(string program, string args, string ready)
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NxtBrick.exe");
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " " + name)
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, program);
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + args)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -92,7 +111,7 @@ namespace Tests
             });
             process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
             process.BeginOutputReadLine();
-            Assert.True(WaitFor("NXT brick") != null, "the brick stand-in did not start");
+            Assert.True(WaitFor(ready) != null, program + " did not start");
         }
 
         /// <summary>The lines printed since the last Take.</summary>

@@ -429,7 +429,7 @@ namespace ProjectNXT
                 this.checkBox_Reverse_AB.Enabled = true;
             }
 
-            if (this.brick != null && this.brick.IsConnected)  //if we are already running, switch the motors to BC
+            if (this.brick != null && this.brick.IsConnected && this.checkBox_Use_BC.Checked)  //if we are already running, switch the motors to BC
             {
                 // The old pair reference is dropped before the new pair is built on the newly
                 // chosen motors.
@@ -456,7 +456,7 @@ namespace ProjectNXT
                 this.checkBox_Reverse_BC.Enabled = true;
             }
 
-            if (this.brick != null && this.brick.IsConnected)  //if we are already running, switch the motors to AB
+            if (this.brick != null && this.brick.IsConnected && this.checkBox_Use_AB.Checked)  //if we are already running, switch the motors to AB
             {
                 this.motorPair = null;
                 UseABMotors();
