@@ -484,10 +484,9 @@ namespace ProjectNXT
 
             if (brick != null)
             {
-                if (brick.IsConnected)
+                if (brick.IsConnected && checkBox_Use_BC.Checked)
                 {
-                    // UseBCMotors runs even when the box was just unchecked, so the active pair
-                    // can differ from the checkboxes.
+                    // Only the box that is now checked rebuilds the pair.
                     motorPair = null;
                     UseBCMotors();
                 }
@@ -516,7 +515,7 @@ namespace ProjectNXT
 
             if (brick != null)
             {
-                if (brick.IsConnected)
+                if (brick.IsConnected && checkBox_Use_AB.Checked)
                 {
                     motorPair = null;
                     UseABMotors();
@@ -1033,9 +1032,8 @@ namespace ProjectNXT
             }
             else
             {
+                timer_Battery.Enabled = true;
                 label_BatteryInterval.Text = trackBar_BatteryTimerInterval.Value.ToString() + " seconds";
-                // A nonzero value only changes the interval and does not re-enable a timer that 0
-                // stopped before.
                 timer_Battery.Interval = trackBar_BatteryTimerInterval.Value * 1000;
             }
 
@@ -1054,6 +1052,7 @@ namespace ProjectNXT
             }
             else
             {
+                timer_Disconnect.Enabled = true;
                 label_DisconnectInterval.Text = trackBar_DisconnectTimerInterval.Value.ToString() + " seconds";
                 timer_Disconnect.Interval = trackBar_DisconnectTimerInterval.Value * 1000;
             }
@@ -1175,9 +1174,8 @@ namespace ProjectNXT
 
                                     motorA = new NxtMotor();
                                     motorB = new NxtMotor();
-                                    // The pair is built from brick.MotorA and brick.MotorB, not
-                                    // from the new motorA and motorB fields, so it uses whatever
-                                    // motors the brick already holds.
+                                    brick.MotorA = motorA;
+                                    brick.MotorB = motorB;
                                     motorPair = new NxtMotorSync(brick.MotorA, brick.MotorB);
                                     if (ReverseAB)
                                     {
@@ -1201,6 +1199,8 @@ namespace ProjectNXT
 
                                         motorB = new NxtMotor();
                                         motorC = new NxtMotor();
+                                        brick.MotorB = motorB;
+                                        brick.MotorC = motorC;
                                         motorPair = new NxtMotorSync(brick.MotorB, brick.MotorC);
                                         if (ReverseBC)
                                         {

@@ -879,8 +879,8 @@ namespace ProjectNXT
                 {
                     buttonTachoLimit = 0;
                 }
-                this.labelJoyTacho.Text = buttonTachoLimit.ToString();
             }
+            this.labelJoyTacho.Text = buttonTachoLimit.ToString();
         }
     }
 }
