@@ -166,6 +166,9 @@ namespace Tests
             brick.Take();
             Ui.Pump(2500);
             Assert.DoesNotContain(brick.Take(), l => l.Contains("GETBATTERYLEVEL"));
+            bar.Value = 1;
+            Ui.Raise(bar, "OnScroll", EventArgs.Empty);
+            Assert.NotNull(brick.WaitFor("GETBATTERYLEVEL", 2500));
         }
 
         [Fact]
