@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -32,15 +31,18 @@ namespace Tests
             Raise(c, method, new MouseEventArgs(button, 1, x, y, 0));
         }
 
-        /// <summary>Runs the message loop, so that timers tick, for ms milliseconds.</summary>
+        /// <summary>
+        /// Runs the message loop, as Application.Run does for the programs, for ms milliseconds.
+        /// DoEvents would never return while an armed Rotator dial keeps repainting itself.
+        /// </summary>
         public static void Pump(int ms)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
+            var context = new ApplicationContext();
+            var timer = new System.Windows.Forms.Timer { Interval = ms };
+            timer.Tick += delegate { timer.Stop(); context.ExitThread(); };
+            timer.Start();
+            Application.Run(context);
+            timer.Dispose();
         }
 
         static readonly HashSet<Form> closed = new HashSet<Form>();
