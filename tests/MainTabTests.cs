@@ -172,6 +172,28 @@ namespace Tests
         }
 
         [Fact]
+        public void ConnectWithTheTimerBarsAtOffLeavesTheirTimersOff()
+        {
+            brick = new Brick(4, "TestNXT");
+            Start();
+            var bar = C<TrackBar>("trackBar_BatteryTimerInterval");
+            var link = C<TrackBar>("trackBar_DisconnectTimerInterval");
+            bar.Value = 0;
+            link.Value = 0;
+            Ui.Raise(link, "OnScroll", EventArgs.Empty);
+            C<Button>("Button_Connect").PerformClick();
+            Assert.Equal("Connected: Using Motors B and C\r\nTestNXT", Status);
+            Assert.Equal("OFF", C<Label>("label_BatteryInterval").Text);
+            Assert.Equal("OFF", C<Label>("label_DisconnectInterval").Text);
+            Assert.NotNull(brick.WaitFor("GETBATTERYLEVEL"));
+            Ui.Pump(6000);
+            Assert.DoesNotContain(brick.Take(), l => l.Contains("GETBATTERYLEVEL"));
+            bar.Value = 1;
+            Ui.Raise(bar, "OnScroll", EventArgs.Empty);
+            Assert.NotNull(brick.WaitFor("GETBATTERYLEVEL", 2500));
+        }
+
+        [Fact]
         public void LinkLossIsNoticedWhenTheBrickGoes()
         {
             Connect();

@@ -111,20 +111,13 @@ namespace ProjectNXT
         }
 
         /// <summary>
-        /// Timer intervals are taken from the track bars in seconds times 1000. The battery bar's
-        /// default of 5 gives 5000 ms.
+        /// Timers are set from the track bars by their Scroll handlers: seconds times 1000, so the
+        /// battery bar's default of 5 gives 5000 ms, and a bar at 0 leaves its timer OFF.
         /// </summary>
         private void ControlsTrue()
         {
-            label_BatteryInterval.Text = (trackBar_BatteryTimerInterval.Value).ToString() + " seconds";
-            timerBatteryInterval = (trackBar_BatteryTimerInterval.Value * 1000);
-            this.timer_Battery.Interval = timerBatteryInterval;
-            this.timer_Battery.Enabled = true;
-
-            label_DisconnectInterval.Text = (trackBar_DisconnectTimerInterval.Value).ToString() + " seconds";
-            timerDisconnectInterval = (trackBar_DisconnectTimerInterval.Value * 1000);
-            this.timer_Disconnect.Interval = timerDisconnectInterval;
-            this.timer_Disconnect.Enabled = true;
+            trackBar_Battery_Scroll(null, EventArgs.Empty);
+            trackBar_Disconnect_Scroll(null, EventArgs.Empty);
 
             remotecontrolPanel.Enabled = true;
             Button_Disconnect.Enabled = true;
@@ -1237,7 +1230,6 @@ namespace ProjectNXT
         private void SetSerialPort()
         {
             theBluetoothport = brick.CommLink.GetSerialPort;
-            this.timer_Disconnect.Interval = timerDisconnectInterval;
         }
 
         /// <summary>

@@ -102,16 +102,9 @@ namespace ProjectNXT
         //all run time controlls are set to true
         private void ControlsTrue()
         {
-            this.label_BatteryInterval.Text = this.trackBar_BatteryTimerInterval.Value.ToString() + " seconds";
-            // The track bar counts seconds; Timer.Interval takes milliseconds, so 5 becomes 5000.
-            this.timerBatteryInterval = this.trackBar_BatteryTimerInterval.Value * 1000;
-            this.timer_Battery.Interval = this.timerBatteryInterval;
-            this.timer_Battery.Enabled = true;
-
-            this.label_DisconnectInterval.Text = this.trackBar_DisconnectTimerInterval.Value.ToString() + " seconds";
-            this.timerDisconnectInterval = this.trackBar_DisconnectTimerInterval.Value * 1000;
-            this.timer_Disconnect.Interval = this.timerDisconnectInterval;
-            this.timer_Disconnect.Enabled = true;
+            // The track bars' Scroll handlers set the timers: seconds to milliseconds, 0 is OFF.
+            this.trackBar_Battery_Scroll(null, EventArgs.Empty);
+            this.trackBar_Disconnect_Scroll(null, EventArgs.Empty);
 
             this.remotecontrolPanel.Enabled = true;
             this.Button_Disconnect.Enabled = true;
@@ -562,8 +555,6 @@ namespace ProjectNXT
         {
             //this is a bluetooth4.0 com port
             theBluetoothport = brick.CommLink.GetSerialPort;
-            this.timer_Disconnect.Interval = timerDisconnectInterval;
-
         }
 
         private void timer_Disconnect_Tick(object sender, EventArgs e)

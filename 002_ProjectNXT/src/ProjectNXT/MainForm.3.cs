@@ -142,12 +142,8 @@ namespace ProjectNXT
         /// </summary>
         private void ControlsTrue()
         {
-            label_BatteryInterval.Text = trackBar_BatteryTimerInterval.Value.ToString() + " seconds";
-            timer_Battery.Interval = trackBar_BatteryTimerInterval.Value * 1000;
-            timer_Battery.Enabled = true;
-            label_DisconnectInterval.Text = trackBar_DisconnectTimerInterval.Value.ToString() + " seconds";
-            timer_Disconnect.Interval = trackBar_DisconnectTimerInterval.Value * 1000;
-            timer_Disconnect.Enabled = true;
+            trackBar_Battery_Scroll(null, EventArgs.Empty);
+            trackBar_Disconnect_Scroll(null, EventArgs.Empty);
             remotecontrolPanel.Enabled = true;
             Button_Disconnect.Enabled = true;
             vScrollBar_Power.Enabled = true;
@@ -655,7 +651,6 @@ namespace ProjectNXT
             // The port object is held so that the disconnect timer can poll its DSR line without
             // going through the brick.
             theBluetoothport = brick.CommLink.GetSerialPort;
-            timer_Disconnect.Interval = trackBar_DisconnectTimerInterval.Value * 1000;
         }
 
         /// <summary>
