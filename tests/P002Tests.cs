@@ -133,6 +133,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ModeButtonsStayUsableWhenFocusMovesOnTheJoyStickPage()
+        {
+            Connect();
+            C<TabControl>("tabControl_MyForms").SelectedTab = C<TabPage>("tabPage_JoyStick");
+            Stick("", 0, -1000, 300, 1000);
+            C<Button>("button_StartJoystick").PerformClick();
+            // Mono raises the page's Enter when focus moves to a mode button, as a click brings it.
+            Ui.Raise(C<TabPage>("tabPage_JoyStick"), "OnEnter", EventArgs.Empty);
+            var motorA = C<Button>("button_UseMotorA");
+            Assert.True(motorA.Enabled && C<Button>("button_IdleMotor").Enabled);
+            motorA.PerformClick();
+            Stick("2", 0, -1000, 300, 1000);
+            Assert.NotNull(brick.WaitFor("port A power 100 mode 0x07 regulation 1"));
+        }
+
+        [Fact]
         public void ButtonsHoldSetTheTachoLimitAndToggleTurnRatioUpdates()
         {
             StartJoystick();

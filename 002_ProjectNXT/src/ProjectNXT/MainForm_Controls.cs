@@ -335,17 +335,21 @@ namespace ProjectNXT
         private void tabPage_JoyStick_Enter(object sender, EventArgs e)
         {
             // Idles any running motor pair before the joystick tab takes over. The direct motor
-            // buttons stay disabled until Start Joystick succeeds.
+            // buttons stay disabled until Start Joystick succeeds, and not after: Enter is also
+            // raised when focus moves between the page's own controls.
             if (motorPairAB || motorPairBC)
             {
                 motorPair.Idle();
             }
-            button_UseMotorA.Enabled = false;
-            button_UseMotorB.Enabled = false;
-            button_UseMotorC.Enabled = false;
-            button_Mtr_AB.Enabled = false;
-            button_Mtr_BC.Enabled = false;
-            button_IdleMotor.Enabled = false;
+            if (!timer_UpdateJoystick.Enabled)
+            {
+                button_UseMotorA.Enabled = false;
+                button_UseMotorB.Enabled = false;
+                button_UseMotorC.Enabled = false;
+                button_Mtr_AB.Enabled = false;
+                button_Mtr_BC.Enabled = false;
+                button_IdleMotor.Enabled = false;
+            }
             // now for the rotator
             rotatorFace_JoyStick.TextColor = Color.AntiqueWhite;
             rotatorFace_JoyStick.TargetPointer1Color = Color.Red;
