@@ -121,6 +121,9 @@ namespace Tests
             C<NumericUpDown>("numericUpDown_Port").Value = 6;
             C<Button>("button_ConnectNXT").PerformClick();
             Assert.Equal("NXT Brick ON? Bluetooth ON? AND the Port Correct?", Text("label_Message"));
+            // The display still follows the Wiimote after the failed attempt.
+            Wii("", 110, 127, 127);
+            Assert.True(Ui.Until(() => Text("lblAccel_X") == "110"));
             StartAndConnect();
             C<Button>("button_DisconnectNXT").PerformClick();
             Assert.Equal("Disconnected", Text("label_Message"));
@@ -164,6 +167,13 @@ namespace Tests
             Wii("B", 140, 100, 127);
             Assert.NotNull(brick.WaitFor("port B power 86 mode 0x07 regulation 2 turn ratio 41"));
             Assert.True(Ui.Until(() => Text("label_XY") == "X: 140 Y: 100"));
+            // Disconnecting while tilted sends nothing more, and the program keeps running.
+            C<Button>("button_DisconnectNXT").PerformClick();
+            Ui.Pump(500);
+            brick.Take();
+            Ui.Pump(1000);
+            Assert.DoesNotContain(brick.Take(), l => l.Contains("SETOUTPUTSTATE"));
+            Assert.Equal("Disconnected", Text("label_Message"));
         }
     }
 }

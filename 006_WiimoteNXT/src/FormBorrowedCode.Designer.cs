@@ -757,7 +757,7 @@ namespace WiimoteNXT
                 {
 					this.label_MtrInfo.Text = "Power: " + power.ToString() + " TurnRatio: " + turnratio;
                 }));
-			if (motorPair != null)
+			if (motorPair != null && brick.IsConnected)
 			{
 				motorPair.Run((sbyte)power, (ushort)0, (sbyte)turnratio);
 			}

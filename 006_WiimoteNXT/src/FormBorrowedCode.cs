@@ -317,7 +317,7 @@ namespace WiimoteNXT
         private void button_ConnectNXT_Click(object sender, EventArgs e)
         {
             // Stopped so no gated pass sends motor commands while the brick is being created and
-            // connected. It is restarted only on success.
+            // connected. It is restarted once the attempt is over, whether it failed or not.
             timer_Update.Stop();
             label_Message.Text = "";
             // The port number is taken from numericUpDown_Port as a byte.
@@ -334,7 +334,6 @@ namespace WiimoteNXT
                         // This comes after Connect because UseBCMotors only sets up the pair when
                         // IsConnected is true.
                         UseBCMotors();
-                        timer_Update.Start();
                     }
                     catch (System.IO.IOException)
                     {
@@ -347,7 +346,7 @@ namespace WiimoteNXT
                         label_Message.Text = msg;
                         brick.Disconnect();
                     }
-
+            timer_Update.Start();
 
         }
         private void button_DisconnectNXT_Click(object sender, EventArgs e)
