@@ -19,9 +19,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Opens the WebCam tab and saves camera 1's address, user name and password. Each test
-        /// has its own camera port, as the program leaves its responses open and so holds the
-        /// connections that the framework allows to one address.
+        /// Opens the WebCam tab and saves camera 1's address, user name and password.
         /// </summary>
         void SaveCamera1(int port, string password)
         {
@@ -41,12 +39,16 @@ namespace Tests
         {
             Start();
             SaveCamera1(18080, "secret");
-            C<TextBox>("textBox_WebCamIP2").Text = "127.0.0.1:18081";
-            C<Button>("button_Save_IP2").PerformClick();
-            C<TextBox>("textBox_Username2").Text = "cam2";
-            C<Button>("button_SaveUsername2").PerformClick();
-            C<TextBox>("textBox_WCPassword2").Text = "pw2";
-            C<Button>("button_SavePassword2").PerformClick();
+            // Camera 2's boxes sit on the page itself: Mono raises the page's Enter as focus moves
+            // to each Save button.
+            string[,] camera2 = { { "textBox_WebCamIP2", "127.0.0.1:18081", "button_Save_IP2" },
+                { "textBox_Username2", "cam2", "button_SaveUsername2" }, { "textBox_WCPassword2", "pw2", "button_SavePassword2" } };
+            for (int i = 0; i < 3; i++)
+            {
+                C<TextBox>(camera2[i, 0]).Text = camera2[i, 1];
+                Ui.Raise(C<TabPage>("tabPage_WebCam"), "OnEnter", System.EventArgs.Empty);
+                C<Button>(camera2[i, 2]).PerformClick();
+            }
             string xml = File.ReadAllText(Path.Combine(dir, "UserData.xml"));
             Assert.Contains("<WCIP1>127.0.0.1:18080</WCIP1>", xml);
             Assert.Contains("<UWC1>cam</UWC1>", xml);
@@ -59,6 +61,7 @@ namespace Tests
             C<TabControl>("tabControl_MyForms").SelectedTab = C<TabPage>("tabPage_Main");
             C<TabControl>("tabControl_MyForms").SelectedTab = C<TabPage>("tabPage_WebCam");
             Assert.Equal("cam", C<TextBox>("textBox_Username1").Text);
+            Assert.Equal("127.0.0.1:18081", C<TextBox>("textBox_WebCamIP2").Text);
         }
 
         [Fact]
@@ -67,8 +70,11 @@ namespace Tests
             camera = new StandIn("WebCam.exe", "18081 cam secret", "WebCam on");
             Start();
             SaveCamera1(18081, "secret");
-            C<Button>("button_WebCam_SnapShot").PerformClick();
-            Assert.NotNull(camera.WaitFor("GET /image.jpg 200"));
+            for (int i = 0; i < 4; i++)
+            {
+                Assert.Equal("", Ui.Dialog(() => C<Button>("button_WebCam_SnapShot").PerformClick()));
+                Assert.NotNull(camera.WaitFor("GET /image.jpg 200"));
+            }
             Assert.Equal(320, Picture.Image.Width);
 
             C<Button>("button_Clear").PerformClick();

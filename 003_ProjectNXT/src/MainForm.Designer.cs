@@ -1037,7 +1037,7 @@ namespace ProjectNXT
             this.tabPage_WebCam.TabIndex = 6;
             this.tabPage_WebCam.Text = "WebCam";
             this.tabPage_WebCam.UseVisualStyleBackColor = true;
-            this.tabPage_WebCam.Enter += new System.EventHandler(this.tabPage_WebCam_Enter);
+            this.tabControl_MyForms.SelectedIndexChanged += new System.EventHandler(this.tabPage_WebCam_Enter);
             // 
             // textBox_WCPassword2
             // 

@@ -734,10 +734,12 @@ namespace ProjectNXT
 
         /// <summary>
         /// Re-reads UserData.xml each time the tab is entered, so the boxes show what is on disk
-        /// rather than unsaved edits.
+        /// rather than unsaved edits. It follows the tab control's selection, not the page's Enter,
+        /// which also comes when focus moves between the page's own controls.
         /// </summary>
         private void tabPage_WebCam_Enter(object sender, EventArgs e)
         {
+            if (this.tabControl_MyForms.SelectedTab != this.tabPage_WebCam) return;
             this.CreateOriginalXMLUser();
             this.DoNodesUser();
         }
@@ -1089,8 +1091,12 @@ namespace ProjectNXT
 
                 WebResponse myWebResponse = myHttpWebRequest.GetResponse();
 
-                HttpWebResponse response = (HttpWebResponse)myHttpWebRequest.GetResponse();
-                stream = response.GetResponseStream();
+                // The picture is copied into memory and the response closed, which frees the
+                // connection for the next snapshot.
+                stream = new MemoryStream();
+                myWebResponse.GetResponseStream().CopyTo(stream);
+                stream.Position = 0;
+                myWebResponse.Close();
             }
             catch(Exception ex)
             {
@@ -1101,7 +1107,7 @@ namespace ProjectNXT
                 try
                 {
                     // GDI+ needs the source stream to stay readable for as long as the image
-                    // created from it is used.
+                    // created from it is used; the memory copy is never closed.
                     return System.Drawing.Image.FromStream(stream);
                 }
                 catch (Exception ex)
