@@ -62,6 +62,8 @@ namespace Tests
             C<TabControl>("tabControl_MyForms").SelectedTab = C<TabPage>("tabPage_WebCam");
             Assert.Equal("cam", C<TextBox>("textBox_Username1").Text);
             Assert.Equal("127.0.0.1:18081", C<TextBox>("textBox_WebCamIP2").Text);
+            Assert.Equal("cam2", C<TextBox>("textBox_Username2").Text);
+            Assert.Equal("pw2", C<TextBox>("textBox_WCPassword2").Text);
         }
 
         [Fact]
