@@ -26,6 +26,28 @@ namespace Tests
         }
 
         [Fact]
+        public void RotatorsOnOneFormKeepTheirOwnClickStateAndColors()
+        {
+            var form = new Form();
+            var one = new Rotator.UserControlRotator();
+            var two = new Rotator.UserControlRotator();
+            form.Controls.Add(one);
+            form.Controls.Add(two);
+            form.Show();
+            string events = "";
+            two.RotatorFirstMouseClick += (a, d, h, x, y, e) => events += "first ";
+            two.RotatorSecondMouseClick += (a, d, h, x, y, e) => events += "second";
+            Ui.Mouse(Ui.Get<PictureBox>(one, "pictureBox_Rotator"), "OnMouseClick", MouseButtons.Left, 61, 20);
+            Ui.Mouse(Ui.Get<PictureBox>(two, "pictureBox_Rotator"), "OnMouseClick", MouseButtons.Left, 61, 20);
+            Assert.Equal("first ", events);
+            two.PointerColorFirstClick = System.Drawing.Color.Green;
+            Assert.Equal(System.Drawing.Color.Red, one.PointerColorFirstClick);
+            Ui.Mouse(Ui.Get<PictureBox>(two, "pictureBox_Rotator"), "OnMouseClick", MouseButtons.Left, 61, 20);
+            Assert.Equal("first second", events);
+            form.Close();
+        }
+
+        [Fact]
         public void RotatorFaceRaisesTargetEventsWhenTheSearchPointerMeetsATarget()
         {
             var face = new RotatorFace.RotatorFace();

@@ -62,6 +62,38 @@ namespace Tests
         }
 
         [Fact]
+        public void DialsRunTheirMotorAgainAfterReconnectingWithTheOtherPair()
+        {
+            Connect();
+            C<TabControl>("tabControl_MyForms").SelectedTab = C<TabPage>("tabPage_Rotator");
+            Dial("A", 61, 100);
+            Dial("C", 100, 61);
+            Assert.NotNull(brick.WaitFor("SETOUTPUTSTATE port C power -65"));
+            C<Button>("Button_Disconnect").PerformClick();
+            C<CheckBox>("checkBox_Use_AB").Checked = true;
+            C<Button>("Button_Connect").PerformClick();
+            Dial("C", 100, 61);
+            Assert.NotNull(brick.WaitFor("SETOUTPUTSTATE port C power -65"));
+            C<Button>("Button_Disconnect").PerformClick();
+            C<CheckBox>("checkBox_Use_BC").Checked = true;
+            C<Button>("Button_Connect").PerformClick();
+            Dial("A", 61, 100);
+            Assert.NotNull(brick.WaitFor("SETOUTPUTSTATE port A power -65"));
+            Assert.Equal("A Run", C<Label>("labelA_RunStop").Text);
+        }
+
+        [Fact]
+        public void ResetAndTestBButtonsWaitForAConnection()
+        {
+            Start();
+            C<TabControl>("tabControl_MyForms").SelectedTab = C<TabPage>("tabPage_Rotator");
+            C<Button>("button_ResetTrueA").PerformClick();
+            C<Button>("button_TestB").PerformClick();
+            Assert.Equal("", C<Label>("labelResetA").Text);
+            Assert.False(C<Button>("button_ResetFalseC").Enabled);
+        }
+
+        [Fact]
         public void DegreesBoxesShowTheirOwnMotorsLimit()
         {
             Start();

@@ -108,6 +108,13 @@ namespace ProjectNXT
             hScrollBar_TurnRatio.Enabled = false;
             checkBox_MouseOrScroll.Enabled = false;
             checkBox_SetMotorReset.Enabled = false;
+            button_ResetTrueA.Enabled = false;
+            button_ResetFalseA.Enabled = false;
+            button_ResetTrueB.Enabled = false;
+            button_ResetFalseB.Enabled = false;
+            button_ResetTrueC.Enabled = false;
+            button_ResetFalseC.Enabled = false;
+            button_TestB.Enabled = false;
         }
 
         /// <summary>
@@ -128,6 +135,13 @@ namespace ProjectNXT
             userControlRotatorA.Enabled = true;
             userControlRotatorB.Enabled = true;
             userControlRotatorC.Enabled = true;
+            button_ResetTrueA.Enabled = true;
+            button_ResetFalseA.Enabled = true;
+            button_ResetTrueB.Enabled = true;
+            button_ResetFalseB.Enabled = true;
+            button_ResetTrueC.Enabled = true;
+            button_ResetFalseC.Enabled = true;
+            button_TestB.Enabled = true;
            
         }
         #endregion
@@ -142,6 +156,10 @@ namespace ProjectNXT
         {
             thePortOut = (byte)numericUpDown_ComPort.Value;
             brick = new NxtBrick((byte)thePortOut);
+            // A new brick holds no motors yet, so each dial creates its motor again on first use.
+            firstuseA = true;
+            firstuseB = true;
+            firstuseC = true;
             if (brick != null && brick.IsConnected) return;
             try { brick.Connect(); }
             catch (System.IO.IOException)
@@ -591,7 +609,8 @@ namespace ProjectNXT
                 NxtMotor MotorB = new NxtMotor();
                 brick.MotorB = MotorB;
             }
-            RunMotorB(); 
+            try { RunMotorB(); }
+            catch (FormatException) { label_MtrIdleAndError.Text = "Enter whole numbers only"; }
         }
 
         //Reset option for Motor A - If more than one motor needs the reset use a checkbox
@@ -700,7 +719,7 @@ namespace ProjectNXT
         #region Rotator user control Motor A operations
 
         /// <summary>
-        /// The first click on dial A creates its motor object only once, using firstuseA. A right
+        /// The first click on dial A creates its motor object once per connection, using firstuseA. A right
         /// click idles the motor instead of arming it.
         /// </summary>
         private void userControlRotatorA_FirstMouseClick(int angle, int distance, string heading, int PX, int PY, System.Windows.Forms.MouseEventArgs e)
@@ -1168,6 +1187,7 @@ namespace ProjectNXT
         private void DoNodesUser()
         {
             ReadXMLUser();
+            if (tempXML == string.Empty) return; // Nothing read: the designer's COM port stays.
             System.Xml.XmlDocument doc = new System.Xml.XmlDataDocument();
             // A null XmlResolver stops the parser from resolving external resources while loading
             // the file.
@@ -1275,13 +1295,13 @@ namespace ProjectNXT
         #endregion
         #region Button ScreenShot
         /// <summary>
-        /// The file name uses the 12-hour clock without AM or PM, so captures 12 hours apart get
-        /// the same name and the later one overwrites the earlier.
+        /// The file name holds the year and the 24-hour clock, so only captures in the same second
+        /// share a name.
         /// </summary>
         private void button_ScreenShot_Click(object sender, EventArgs e)
         {
             DateTime time = DateTime.Now;
-            string format = "MM.dd.hh.mm.ss";
+            string format = "yyyy.MM.dd.HH.mm.ss";
             string TimeFormat = "\\" + time.ToString(format) + "Image.png";
             string path = Directory.GetCurrentDirectory();
             path = path + TimeFormat;
@@ -1298,6 +1318,7 @@ namespace ProjectNXT
             {
                 Image newImage = (Bitmap)Clipboard.GetImage();
                 newImage.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
+                newImage.Dispose();
                 label_ErrorMsg.Text = "Screen Shot: " + fileName;
             }
             else MessageBox.Show("No Clipboard Image!");

@@ -24,10 +24,10 @@ namespace Rotator
         private const int groupsize = 41;
 
         /// <summary>
-        /// Static, so this flag and the colors and pointer angles below are shared by every
-        /// instance of the control. It rests false, as the setters leave it.
+        /// Each instance of the control keeps this flag and the colors and pointer angles below
+        /// for itself. It rests false until a first click.
         /// </summary>
-        private static bool Clicked = false;
+        private bool Clicked = false;
  
         private int angle = 0;
 
@@ -35,21 +35,21 @@ namespace Rotator
 
         private string heading;
 
-        private static Color PointerColorMouse = Color.White;
+        private Color PointerColorMouse = Color.White;
 
-        private static Color FirstClickPointerColor = Color.Red;
+        private Color FirstClickPointerColor = Color.Red;
 
-        private static Color SecondClickPointerColor = Color.Yellow;
+        private Color SecondClickPointerColor = Color.Yellow;
 
-        private static Color DirectionPointerColor = Color.Blue;
+        private Color DirectionPointerColor = Color.Blue;
 
         private bool veryfirst = true;
 
         private bool secondclick = false;
 
-        private static float wheretopoint = 0;
+        private float wheretopoint = 0;
 
-        private static float trimpointer = 180;
+        private float trimpointer = 180;
 
         private Point point1, point2;
 
@@ -134,11 +134,14 @@ namespace Rotator
 
                 // Clips the box to the round dial, which fits the fixed 122 pixel size.
                 GP.AddEllipse(0, 0, 121, 121);
+                Region oldregion = this.pictureBox_Rotator.Region;
                 this.pictureBox_Rotator.Region = new Region(GP);
-                
-                g.DrawLine(pen, point1, point2);
+                if (oldregion != null) oldregion.Dispose();
+                GP.Dispose();
 
                 pen.EndCap = System.Drawing.Drawing2D.LineCap.ArrowAnchor;
+
+                g.DrawLine(pen, point1, point2);
 
                 directionpen.StartCap = System.Drawing.Drawing2D.LineCap.Round;
 
@@ -155,7 +158,11 @@ namespace Rotator
                 // Runs from the center (61, 61) to (61, 115) before rotation, 54 pixels long.
                 g.DrawLine(directionpen, center, center, center, 20 + (19 * 5));    
 
+                Image oldimage = pictureBox_Rotator.Image;
                 pictureBox_Rotator.Image = bmp;
+                if (oldimage != null) oldimage.Dispose();
+
+                myMatrix.Dispose();
 
                 pen.Dispose();
 
@@ -419,11 +426,11 @@ namespace Rotator
             set
             {
                 wheretopoint = value;
-                // Raised only for the repaint. Afterwards Clicked is always false, whatever it was
-                // before, so the next click takes the first-click branch.
+                // Raised only for the repaint, then restored, so an armed dial stays armed.
+                bool clickedstatus = Clicked;
                 Clicked = true;
                 this.Refresh();
-                Clicked = false;
+                Clicked = clickedstatus;
             }
 
             get
@@ -439,9 +446,10 @@ namespace Rotator
             set
             {
                 trimpointer = value;
+                bool clickedstatus = Clicked;
                 Clicked = true;
                 this.Refresh();
-                Clicked = false;
+                Clicked = clickedstatus;
             }
 
             get
