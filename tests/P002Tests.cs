@@ -73,6 +73,12 @@ namespace Tests
             Assert.Equal("100", C<Label>("label_JoyXNeg").Text);
             C<Button>("button_LoadSavedSettingsB").PerformClick();
             Assert.Equal("50", C<Label>("label_JoyXNeg").Text);
+
+            // With motor A's file gone, loading A reports it and shows none of B's settings.
+            File.Delete(Path.Combine(dir, "JoystickMotorA.xml"));
+            bar.Value = 3;
+            Assert.StartsWith("Read XML Error.", Ui.Dialog(() => C<Button>("button_LoadSavedSettingsA").PerformClick()));
+            Assert.Equal(3, bar.Value);
         }
 
         [Fact]
@@ -115,14 +121,27 @@ namespace Tests
             string[] runs = { "port A power 100 mode 0x07 regulation 2 turn ratio 30", "port C power 100 mode 0x07 regulation 2 turn ratio 30",
                 "port A power 100 mode 0x07 regulation 1", "port B power 100 mode 0x07 regulation 1", "port C power 100 mode 0x07 regulation 1" };
             string[] idles = { "port A power 0 mode 0x00", "port C power 0 mode 0x00", "port A power 0 mode 0x00", "port B power 0 mode 0x00", "port C power 0 mode 0x00" };
+            // Idling motor A before it ever ran, with the B-C pair connected, has nothing to stop.
+            C<Button>("button_UseMotorA").PerformClick();
+            C<Button>("button_IdleMotor").PerformClick();
+            Assert.Equal("Motor A Idle", C<Label>("label_MotorRun").Text);
             for (int i = 0; i < modes.Length; i++)
             {
                 C<Button>(modes[i]).PerformClick();
                 Stick("2", 0, -1000, 300, 1000);
                 Tick();
                 Assert.NotNull(brick.WaitFor(runs[i]));
+                // Held over more polls, the press still counts once.
+                brick.Take();
+                Tick();
+                Assert.Null(brick.WaitFor(idles[i], 300));
+                Stick("", 0, -1000, 300, 1000);
+                Tick();
+                Stick("2", 0, -1000, 300, 1000);
                 Tick();
                 Assert.NotNull(brick.WaitFor(idles[i]));
+                Stick("", 0, -1000, 300, 1000);
+                Tick();
             }
             Stick("2", 0, -1000, 300, 1000);
             Tick();
@@ -144,6 +163,7 @@ namespace Tests
             var motorA = C<Button>("button_UseMotorA");
             Assert.True(motorA.Enabled && C<Button>("button_IdleMotor").Enabled);
             motorA.PerformClick();
+            Assert.True(Ui.Until(() => C<Label>("label_PowerTurnratio").Text.Contains("Power 100")));
             Stick("2", 0, -1000, 300, 1000);
             Assert.NotNull(brick.WaitFor("port A power 100 mode 0x07 regulation 1"));
         }
@@ -157,22 +177,31 @@ namespace Tests
             Stick("3", 0, -1000);
             Tick();
             Tick();
+            Assert.Equal("90", C<Label>("labelJoyTacho").Text);
+            Stick("", 0, -1000);
+            Tick();
+            Stick("3", 0, -1000);
+            Tick();
             Assert.Equal("180", C<Label>("labelJoyTacho").Text);
             Stick("4", 0, -1000);
             Tick();
             Assert.Equal("90", C<Label>("labelJoyTacho").Text);
             tacho.Value = 0;
+            Stick("3", 0, -1000);
             Tick();
             Assert.Equal("0", C<Label>("labelJoyTacho").Text);
             tacho.Value = 90;
+            Stick("", 0, -1000);
+            Tick();
             Stick("3", 0, -1000);
             Tick();
             Assert.Equal("90", C<Label>("labelJoyTacho").Text);
             C<Button>("button_ResetTacho").PerformClick();
             Assert.Equal("0", C<Label>("labelJoyTacho").Text);
 
-            // Button 1 holds the dial where it is.
+            // Button 1 holds the dial where it is, however long it is pressed.
             Stick("1", 0, -1000);
+            Tick();
             Tick();
             Assert.Equal("Holding current Joystick setting", C<Label>("label_HoldSet").Text);
             Stick("", 1000, 0);
@@ -199,7 +228,7 @@ namespace Tests
             var trim = C<TrackBar>("trackBar_AdjCompassTrim");
             trim.Value = 40;
             Ui.Raise(trim, "OnScroll", EventArgs.Empty);
-            Assert.Equal(320f, face.CompassAngle);
+            Assert.Equal(40f, face.CompassAngle);
             Stick("", 500, -1000);
             Tick();
             Assert.Equal("Pointer 1 Event at: 27", C<Label>("label_TargetEvent").Text);

@@ -60,6 +60,8 @@ namespace ProjectNXT
 
 
         private bool MotorStartStop = false;
+        // The buttons of the previous poll, so a held button acts once per press.
+        private byte[] lastButtons = new byte[0];
 
         private bool motorPairAB = false;
         private bool motorPairBC = false;
@@ -704,9 +706,9 @@ namespace ProjectNXT
         {
             DateTime now = DateTime.Now;
 
-            // "hh" is the 12-hour clock and the name has no year, so captures 12 hours apart, or a
-            // year apart, share a name and overwrite each other.
-            string formatString = "MM.dd.hh.mm.ss";
+            // The year and the 24-hour clock are in the name, so only captures in the same second
+            // share a name.
+            string formatString = "yyyy.MM.dd.HH.mm.ss";
             string pic = "\\" + now.ToString(formatString) + "Image.png";
             string dirname = System.IO.Directory.GetCurrentDirectory();
             dirname = dirname + pic;
@@ -724,6 +726,7 @@ namespace ProjectNXT
             {
                 System.Drawing.Image Imag = (System.Drawing.Bitmap)Clipboard.GetImage();
                 Imag.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
+                Imag.Dispose();
                 label_ErrorMsg.Text = "Screen Shot: " + fileName;
             }
             else
@@ -896,11 +899,11 @@ namespace ProjectNXT
             dirname += "\\UserData.xml";
             FileStream file;
             StreamReader sr;
+            tempXML = string.Empty;
             try
             {
 
-                // If the open fails, tempXML keeps its previous content, which can be empty, and
-                // the caller then parses that.
+                // If the open fails, tempXML is left empty, and the caller then skips parsing.
                 file = new FileStream(dirname, FileMode.Open, FileAccess.Read);
                 sr = new StreamReader(file);
             }
@@ -934,6 +937,7 @@ namespace ProjectNXT
         private void DoNodesUser()
         {
             ReadXMLUser();
+            if (tempXML == string.Empty) return; // Nothing read: the COM port stays.
             XmlDocument doc = new XmlDataDocument();
             // A null resolver stops the parser from fetching external entities or DTDs.
             doc.XmlResolver = null;
@@ -963,6 +967,7 @@ namespace ProjectNXT
             // The file is read first, so only CPOUT changes and all other elements keep their
             // stored values.
             ReadXMLUser();
+            if (tempXML == string.Empty) return; // Nothing read, so nothing to edit.
             try
             {
                 System.Xml.XmlDocument doc = new XmlDataDocument();
@@ -982,6 +987,7 @@ namespace ProjectNXT
         private void button_SaveBrickFilesPath_Click(object sender, EventArgs e)
         {
             ReadXMLUser();
+            if (tempXML == string.Empty) return;
             try
             {
                 System.Xml.XmlDocument doc = new XmlDataDocument();
@@ -1235,20 +1241,20 @@ namespace ProjectNXT
                             if (UseA)
                             {
                                 // brick.MotorA is null unless a motor was assigned to it earlier,
-                                // by UseABMotors or JoyRunMotor.
-                                brick.MotorA.Idle();
+                                // by UseABMotors or JoyRunMotor; a motor never run needs no idle.
+                                if (brick.MotorA != null) brick.MotorA.Idle();
                                 label_MotorRun.Text = "Motor A Idle";
                             }
                             else
                                 if (UseB)
                                 {
-                                    brick.MotorB.Idle();
+                                    if (brick.MotorB != null) brick.MotorB.Idle();
                                     label_MotorRun.Text = "Motor B Idle";
                                 }
                                 else
                                     if (UseC)
                                     {
-                                        brick.MotorC.Idle();
+                                        if (brick.MotorC != null) brick.MotorC.Idle();
                                         label_MotorRun.Text = "Motor C Idle";
                                     }
                 }

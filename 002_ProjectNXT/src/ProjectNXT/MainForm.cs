@@ -151,13 +151,14 @@ namespace ProjectNXT
         private bool SetNewJoyAxis()
         {
             // Only the first attached game controller is used; the loop breaks after creating it.
+            applicationDevice = null;
             foreach (DeviceInstance di in Manager.GetDevices(DeviceClass.GameControl, EnumDevicesFlags.AttachedOnly))
             {
                 applicationDevice = new Device(di.InstanceGuid);
                 break;
             }
-            // This check only catches "none found" if the field was null beforehand; a device left
-            // from an earlier call stays in place when nothing is attached.
+            // The field was cleared above, so a controller unplugged since an earlier call counts
+            // as none found.
             if (applicationDevice == null)
             {
                 MessageBox.Show("Unable to create a joystick device.", "No joystick found");

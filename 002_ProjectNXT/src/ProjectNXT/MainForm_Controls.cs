@@ -439,7 +439,8 @@ namespace ProjectNXT
             // -------------------------------
             GetJoyValues();
             // Only the first attached game controller found is used; the break stops the search
-            // there. If none is attached, applicationDevice keeps whatever value it already had.
+            // there. If none is attached, applicationDevice stays null.
+            this.applicationDevice = null;
             foreach (DeviceInstance joyStick in Manager.GetDevices(DeviceClass.GameControl, EnumDevicesFlags.AttachedOnly))
             {
                 // Create a Joystick device.
@@ -699,73 +700,74 @@ namespace ProjectNXT
                 // If the high bit is set, the button is pressed.
                 if (0 != (bs & 0x80))
                 {
-                    // Each handler runs on every tick while its button is held down. Toggles such
-                    // as Btn_1 and Btn_2 therefore flip once per tick for as long as the button
-                    // stays pressed.
+                    // Each handler runs only on the tick its button goes down, so toggles such as
+                    // Btn_1 and Btn_2 flip once per press however long the button is held.
+                    bool newpress = bx >= lastButtons.Length || 0 == (lastButtons[bx] & 0x80);
                     switch (bx)
                     {
                         case 0:
                             this.label_Btn_1_Pressed.BackColor = Color.LimeGreen;
-                            Btn_1_Pressed();
+                            if (newpress) Btn_1_Pressed();
                             break;
 
                         case 1:
                             this.label_Btn_2_Pressed.BackColor = Color.LimeGreen;
-                            Btn_2_Pressed();
+                            if (newpress) Btn_2_Pressed();
                             break;
 
                         case 2:
                             this.label_Btn_3_Pressed.BackColor = Color.LimeGreen;
-                            Btn_3_Pressed();
+                            if (newpress) Btn_3_Pressed();
                             break;
 
                         case 3:
                             this.label_Btn_4_Pressed.BackColor = Color.LimeGreen;
-                            Btn_4_Pressed();
+                            if (newpress) Btn_4_Pressed();
                             break;
 
                         case 4:
                             this.label_Btn_5_Pressed.BackColor = Color.LimeGreen;
-                            Btn_5_Pressed();
+                            if (newpress) Btn_5_Pressed();
                             break;
 
                         case 5:
                             this.label_Btn_6_Pressed.BackColor = Color.LimeGreen;
-                            Btn_6_Pressed();
+                            if (newpress) Btn_6_Pressed();
                             break;
 
                         case 6:
                             this.label_Btn_7_Pressed.BackColor = Color.LimeGreen;
-                            Btn_7_Pressed();
+                            if (newpress) Btn_7_Pressed();
                             break;
 
                         case 7:
                             this.label_Btn_8_Pressed.BackColor = Color.LimeGreen;
-                            Btn_8_Pressed();
+                            if (newpress) Btn_8_Pressed();
                             break;
 
                         case 8:
                             this.label_Btn_9_Pressed.BackColor = Color.LimeGreen;
-                            Btn_9_Pressed();
+                            if (newpress) Btn_9_Pressed();
                             break;
 
                         case 9:
                             this.label_Btn_10_Pressed.BackColor = Color.LimeGreen;
-                            Btn_10_Pressed();
+                            if (newpress) Btn_10_Pressed();
                             break;
 
                         case 10:
                             this.label_Btn_11_Pressed.BackColor = Color.LimeGreen;
-                            Btn_11_Pressed();
+                            if (newpress) Btn_11_Pressed();
                             break;
                         case 11:
                             this.label_Btn_12_Pressed.BackColor = Color.LimeGreen;
-                            Btn_12_Pressed();
+                            if (newpress) Btn_12_Pressed();
                             break;
                     }
                 }
                 bx++;
             }
+            lastButtons = b;
             // The direction is built from the raw X and Y after the device ranges were applied.
             // The result is the same for any range that is symmetric around zero.
             X = state.X;

@@ -119,6 +119,7 @@ namespace ProjectNXT
 			//Read the XML saved.
 			StreamReader streamReader;
 			FileStream file;
+			tempXML = string.Empty;
 
 			try
 			{
@@ -137,7 +138,7 @@ namespace ProjectNXT
 			try
 			{
 				// The text is left in the shared tempXML field for the caller to parse. When
-				// either step returns early, tempXML keeps whatever the previous read left in it.
+				// either step returns early, tempXML is left empty.
 				tempXML = streamReader.ReadToEnd();
 			}
 			catch (IOException errorWritingToFile)
@@ -175,6 +176,7 @@ namespace ProjectNXT
 				tempPath += "\\JoystickMotorC.xml";
 				ReadXMLJoyMotor("C");
 			}
+			if (tempXML == string.Empty) return; // Nothing read: the sliders keep their values.
 					
 			//Create XML Document
 				XmlDocument XMLDoc = new XmlDataDocument();
@@ -274,6 +276,7 @@ namespace ProjectNXT
 				tempPath += "\\JoystickMotorC.xml";
 				ReadXMLJoyMotor("C");
 			}
+			if (tempXML == string.Empty) return; // Nothing read, so nothing to edit.
 		
 			
 			try

@@ -106,8 +106,8 @@ namespace RotatorFace
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			// A font, pens and brushes are created on every paint; if the named font is not
-			// installed, GDI+ substitutes another.
+			// A font, pens and brushes are created on every paint and disposed at its end; if the
+			// named font is not installed, GDI+ substitutes another.
 			Font newFont = new Font("Bitstream Vera Sans Mono",9,FontStyle.Bold);
 			
 			Pen tickpen = new Pen(TickColor,2);
@@ -169,6 +169,7 @@ namespace RotatorFace
 						matrix2.RotateAt(i + compassangle,point);
 						g.Transform = matrix2;
 						g.DrawLine(tickpen,center,center,center,center / 3);
+						matrix2.Dispose();
 						// Labels are shifted left by roughly half their width. 90 matches none of
 						// these tests and keeps the offset of 45 (center - 6), which suits two
 						// digits; three-digit labels from 135 use center - 9.
@@ -201,6 +202,7 @@ namespace RotatorFace
 						Matrix matrix3 = new Matrix();
 						matrix3.RotateAt(searchpointerangle,point);
 						g.Transform = matrix3;
+						matrix3.Dispose();
 						searchpointerpen.EndCap = LineCap.ArrowAnchor; //arrow pointer
 						g.DrawLine(searchpointerpen,center,center,center,center/3);
 					}
@@ -215,6 +217,7 @@ namespace RotatorFace
 						Matrix matrix4 = new Matrix();
 						matrix4.RotateAt(targetpointer1angle,point);
 						g.Transform = matrix4;
+						matrix4.Dispose();
 						targetpointer1pen.EndCap = LineCap.ArrowAnchor; //arrow pointer
 						g.DrawLine(targetpointer1pen,center,center,center,center/3);
 					}
@@ -229,6 +232,7 @@ namespace RotatorFace
 						Matrix matrix4 = new Matrix();
 						matrix4.RotateAt(targetpointer2angle,point);
 						g.Transform = matrix4;
+						matrix4.Dispose();
 						targetpointer2pen.EndCap = LineCap.ArrowAnchor; //arrow pointer
 						g.DrawLine(targetpointer2pen,center,center,center,center/3);
 					}
@@ -243,13 +247,20 @@ namespace RotatorFace
 						Matrix matrix5 = new Matrix();
 						matrix5.RotateAt(targetobjectangle + 45,point);
 						g.Transform = matrix5;
-						// Fixed pixel coordinates, not scaled by center. With the default size the
-						// marker sits on the up-left diagonal, and the +45 above turns it onto the
-						// vertical when its angle is 0.
-						g.DrawEllipse(targetobjectpen,35,35,5,5);
+						matrix5.Dispose();
+						// Scaled by center: 35 pixels at the default size. The marker sits on the
+						// up-left diagonal, and the +45 above turns it onto the vertical when its
+						// angle is 0.
+						g.DrawEllipse(targetobjectpen,center*7/10,center*7/10,5,5);
 					}
 				}
 			}//end if
+			newFont.Dispose();
+			tickpen.Dispose();
+			searchpointerpen.Dispose();
+			targetpointer1pen.Dispose();
+			targetpointer2pen.Dispose();
+			targetobjectpen.Dispose();
 		}// end method OnPaint()
 		
 		[Category("Appearance")]
@@ -271,12 +282,12 @@ namespace RotatorFace
 		public float CompassAngle
 		{
 			get {
-				return compassangle;
+				return 360 - compassangle;
 			}
 			set {
-				// The stored value is 360 minus what was assigned, and the getter returns that
-				// stored value, so assigning 90 reads back as 270. Tick rotation adds this value,
-				// so the scale turns the opposite way to the number given.
+				// The stored value is 360 minus what was assigned, and the getter undoes that, so
+				// assigning 90 reads back as 90. Tick rotation adds the stored value, so the scale
+				// turns the opposite way to the number given.
 				compassangle = (float)360 - value;
 				//Force Re-draw
 				this.Refresh();
