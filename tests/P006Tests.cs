@@ -167,6 +167,9 @@ namespace Tests
             Wii("B", 140, 100, 127);
             Assert.NotNull(brick.WaitFor("port B power 86 mode 0x07 regulation 2 turn ratio 41"));
             Assert.True(Ui.Until(() => Text("label_XY") == "X: 140 Y: 100"));
+            // Tipped further, both are held at the NXT's limit of 100.
+            Wii("B", 200, 60, 127);
+            Assert.NotNull(brick.WaitFor("port B power 100 mode 0x07 regulation 2 turn ratio 100"));
             // Disconnecting while tilted sends nothing more, and the program keeps running.
             C<Button>("button_DisconnectNXT").PerformClick();
             Ui.Pump(500);

@@ -72,7 +72,8 @@ namespace WiimoteNXT
 			pointBlip = new Point(center - 2, center - 2);
 			Rectangle rect = new Rectangle(0,0,pictureBox_WiiMove.Width,pictureBox_WiiMove.Height);
 			g.DrawEllipse(redp, 1, 1, pictureBox_WiiMove.Width - 2, pictureBox_WiiMove.Height -2); //the outline circle
-			g.FillEllipse(new SolidBrush(Color.Green), new RectangleF(pointBlip, new SizeF(4,4)));//the blip
+			Brush greenb = new SolidBrush(Color.Green);
+			g.FillEllipse(greenb, new RectangleF(pointBlip, new SizeF(4,4)));//the blip
 			g.DrawLine(greenp, center, center, center, linelengthY); //the Y line
 			Matrix matrixX = new Matrix();
 			matrixX.RotateAt(degreesX + trim, centerPoint);
@@ -82,6 +83,7 @@ namespace WiimoteNXT
 			redp.Dispose();
 			greenp.Dispose();
 			bluep.Dispose();
+			greenb.Dispose();
 			g.Dispose();
 			matrixY.Dispose();
 			matrixX.Dispose();
@@ -752,6 +754,9 @@ namespace WiimoteNXT
 				if (testX >= 129) turnratio = (int)((testX - 127) * 3.2)*-1;
 				if (testX <= 125) turnratio = (int)((testX - 127) * 3.2) * -1;
 			}
+			// The NXT takes power and turn ratio from -100 to 100; a steeper tilt sends the limit.
+			power = Math.Max(-100, Math.Min(100, power));
+			turnratio = Math.Max(-100, Math.Min(100, turnratio));
             this.Invoke(new MethodInvoker(
                 delegate()
                 {

@@ -278,6 +278,7 @@ namespace WiimoteNXT
                 timer_Update.Dispose();
                 wm.Disconnect();
             }
+            if (brick != null && brick.IsConnected) brick.Disconnect();
         }
         private Boolean WiimoteFindMe()
         {
