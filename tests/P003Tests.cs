@@ -69,9 +69,11 @@ namespace Tests
         [Fact]
         public void SnapshotShowsCamera1sPictureAndAWrongPasswordIsReported()
         {
-            camera = new StandIn("WebCam.exe", "18081 cam secret", "WebCam on");
+            // A password with & and < in it is stored as text, and sent as typed.
+            camera = new StandIn("WebCam.exe", "18081 cam se&c<t", "WebCam on");
             Start();
-            SaveCamera1(18081, "secret");
+            SaveCamera1(18081, "se&c<t");
+            Assert.Contains("<WCP1>se&amp;c&lt;t</WCP1>", File.ReadAllText(Path.Combine(dir, "UserData.xml")));
             for (int i = 0; i < 4; i++)
             {
                 Assert.Equal("", Ui.Dialog(() => C<Button>("button_WebCam_SnapShot").PerformClick()));

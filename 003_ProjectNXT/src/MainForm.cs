@@ -603,9 +603,9 @@ namespace ProjectNXT
         private void button_ScreenShot_Click(object sender, EventArgs e)
         {
             DateTime Now = DateTime.Now;
-            // Filename pattern is month.day.hour.minute.second. hh is a 12-hour clock, so morning
-            // and evening shots share names and a later one overwrites the earlier.
-            string format = "MM.dd.hh.mm.ss";
+            // Filename pattern is year.month.day.hour.minute.second on a 24-hour clock, so only
+            // shots in the same second share a name.
+            string format = "yyyy.MM.dd.HH.mm.ss";
             string tempFilename = "\\" + Now.ToString(format) +"Image.png";
 
             string currentPath = Directory.GetCurrentDirectory();
@@ -623,6 +623,7 @@ namespace ProjectNXT
             {
                 Image myNewImage = (Bitmap)Clipboard.GetImage();
                 myNewImage.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
+                myNewImage.Dispose();
                 this.label_ErrorMsg.Text = "Screen Shot: " + fileName;
             }
             else
@@ -840,6 +841,7 @@ namespace ProjectNXT
         {
             //Read the node file saved with our passwords, user names, and ip addresses.
             ReadXMLUser();
+            if (tempXML == string.Empty) return; // Nothing read: the boxes and COM port stay.
 
             System.Xml.XmlDocument xmldoc = new XmlDataDocument();
             // With no resolver, external DTDs and entities are not fetched while parsing.
@@ -857,20 +859,20 @@ namespace ProjectNXT
             XmlNodeList userNode1 = root.GetElementsByTagName("UWC1");
             // Each lookup takes element [0], so every tag in the default document must still be
             // present in the file.
-            textBox_Username1.Text = userNode1[0].InnerXml;
+            textBox_Username1.Text = userNode1[0].InnerText;
             XmlNodeList userNode2 = root2.GetElementsByTagName("UWC2");
-            textBox_Username2.Text = userNode2[0].InnerXml;
+            textBox_Username2.Text = userNode2[0].InnerText;
 
             XmlNodeList PWNode1 = root.GetElementsByTagName("WCP1");
-            textBox_WCPassword1.Text = PWNode1[0].InnerXml;
+            textBox_WCPassword1.Text = PWNode1[0].InnerText;
             XmlNodeList PWNode2 = root2.GetElementsByTagName("WCP2");
-            textBox_WCPassword2.Text = PWNode2[0].InnerXml;
+            textBox_WCPassword2.Text = PWNode2[0].InnerText;
 
             //Read the IP address for the two cameras.
             XmlNodeList wcIpNode5 = root5.GetElementsByTagName("WCIP1");
-            textBox_WebCamIP1.Text = wcIpNode5[0].InnerXml;
+            textBox_WebCamIP1.Text = wcIpNode5[0].InnerText;
             XmlNodeList wcIpNode6 = root6.GetElementsByTagName("WCIP2");
-            textBox_WebCamIP2.Text = wcIpNode6[0].InnerXml;
+            textBox_WebCamIP2.Text = wcIpNode6[0].InnerText;
 
             XmlNodeList ComPortNode7 = root7.GetElementsByTagName("CPOUT");
             // The port number is stored as text and must parse as a byte (0..255).
@@ -921,9 +923,8 @@ namespace ProjectNXT
                 XmlElement root1 = xmldoc.DocumentElement;
 
                 XmlNodeList ipNode1 = root1.GetElementsByTagName("WCP1");
-                // The box text is parsed as markup here, so characters such as < or & in it change
-                // how the file reads.
-                ipNode1[0].InnerXml = this.textBox_WCPassword1.Text;
+                // The box text is stored as text, so characters such as < or & are escaped.
+                ipNode1[0].InnerText = this.textBox_WCPassword1.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
@@ -949,7 +950,7 @@ namespace ProjectNXT
                 XmlElement root1 = xmldoc.DocumentElement;
 
                 XmlNodeList ipNode1 = root1.GetElementsByTagName("WCP2");
-                ipNode1[0].InnerXml = this.textBox_WCPassword2.Text;
+                ipNode1[0].InnerText = this.textBox_WCPassword2.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
@@ -975,7 +976,7 @@ namespace ProjectNXT
                 XmlElement root1 = xmldoc.DocumentElement;
 
                 XmlNodeList ipNode1 = root1.GetElementsByTagName("UWC1");
-                ipNode1[0].InnerXml = this.textBox_Username1.Text;
+                ipNode1[0].InnerText = this.textBox_Username1.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
@@ -1000,7 +1001,7 @@ namespace ProjectNXT
                 XmlElement root1 = xmldoc.DocumentElement;
 
                 XmlNodeList ipNode1 = root1.GetElementsByTagName("UWC2");
-                ipNode1[0].InnerXml = this.textBox_Username2.Text;
+                ipNode1[0].InnerText = this.textBox_Username2.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
@@ -1026,7 +1027,7 @@ namespace ProjectNXT
                 XmlElement root1 = xmldoc.DocumentElement;
 
                 XmlNodeList ipNode1 = root1.GetElementsByTagName("WCIP1");
-                ipNode1[0].InnerXml = this.textBox_WebCamIP1.Text;
+                ipNode1[0].InnerText = this.textBox_WebCamIP1.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
@@ -1051,7 +1052,7 @@ namespace ProjectNXT
                 XmlElement root1 = xmldoc.DocumentElement;
 
                 XmlNodeList ipNode1 = root1.GetElementsByTagName("WCIP2");
-                ipNode1[0].InnerXml = this.textBox_WebCamIP2.Text;
+                ipNode1[0].InnerText = this.textBox_WebCamIP2.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
