@@ -61,6 +61,18 @@ namespace Tests
             Assert.Equal("C Run", C<Label>("labelC_RunStop").Text);
         }
 
+        /// <summary>Disconnects on the main tab, connects again with the pair, and goes back to the dials.</summary>
+        void Reconnect(string pair)
+        {
+            C<TabControl>("tabControl_MyForms").SelectedTab = C<TabPage>("tabPage_Main");
+            C<Button>("Button_Disconnect").PerformClick();
+            Assert.Equal("Disconnected", Status);
+            C<CheckBox>(pair).Checked = true;
+            C<Button>("Button_Connect").PerformClick();
+            Assert.Contains("Connected", Status);
+            C<TabControl>("tabControl_MyForms").SelectedTab = C<TabPage>("tabPage_Rotator");
+        }
+
         [Fact]
         public void DialsRunTheirMotorAgainAfterReconnectingWithTheOtherPair()
         {
@@ -69,14 +81,10 @@ namespace Tests
             Dial("A", 61, 100);
             Dial("C", 100, 61);
             Assert.NotNull(brick.WaitFor("SETOUTPUTSTATE port C power -65"));
-            C<Button>("Button_Disconnect").PerformClick();
-            C<CheckBox>("checkBox_Use_AB").Checked = true;
-            C<Button>("Button_Connect").PerformClick();
+            Reconnect("checkBox_Use_AB");
             Dial("C", 100, 61);
             Assert.NotNull(brick.WaitFor("SETOUTPUTSTATE port C power -65"));
-            C<Button>("Button_Disconnect").PerformClick();
-            C<CheckBox>("checkBox_Use_BC").Checked = true;
-            C<Button>("Button_Connect").PerformClick();
+            Reconnect("checkBox_Use_BC");
             Dial("A", 61, 100);
             Assert.NotNull(brick.WaitFor("SETOUTPUTSTATE port A power -65"));
             Assert.Equal("A Run", C<Label>("labelA_RunStop").Text);
