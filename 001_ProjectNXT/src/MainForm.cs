@@ -719,8 +719,8 @@ namespace ProjectNXT
         #region Rotator user control Motor A operations
 
         /// <summary>
-        /// The first click on dial A creates its motor object once per connection, using firstuseA. A right
-        /// click idles the motor instead of arming it.
+        /// The first click on dial A creates its motor object once per connection, using firstuseA.
+        /// A right click idles the motor instead of arming it.
         /// </summary>
         private void userControlRotatorA_FirstMouseClick(int angle, int distance, string heading, int PX, int PY, System.Windows.Forms.MouseEventArgs e)
         {
