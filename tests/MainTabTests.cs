@@ -149,6 +149,9 @@ namespace Tests
             Ui.Mouse(panel, "OnMouseMove", MouseButtons.None, 100, 50);
             Assert.NotNull(brick.WaitFor("port A power -25 mode 0x07 regulation 2"));
             Assert.NotNull(brick.WaitFor("port B power -25 mode 0x07 regulation 2"));
+            // Unticking A-B switches back to B-C.
+            C<CheckBox>("checkBox_Use_AB").Checked = false;
+            Assert.Equal("Connected: Using Motors B and C\r\nTestNXT", Status);
         }
 
         [Fact]
@@ -197,6 +200,12 @@ namespace Tests
         public void LinkLossIsNoticedWhenTheBrickGoes()
         {
             Connect();
+            // Turned off and on again, the link check runs at the new interval.
+            var link = C<TrackBar>("trackBar_DisconnectTimerInterval");
+            link.Value = 0;
+            Ui.Raise(link, "OnScroll", EventArgs.Empty);
+            link.Value = 1;
+            Ui.Raise(link, "OnScroll", EventArgs.Empty);
             brick.Dispose();
             Ui.Pump(2500);
             Assert.Equal("It appears we have lost the Bluetooth connection!", Status);
