@@ -148,7 +148,7 @@ namespace Rotator
                 directionpen.EndCap = System.Drawing.Drawing2D.LineCap.ArrowAnchor;
 
                 System.Drawing.Drawing2D.Matrix myMatrix = new System.Drawing.Drawing2D.Matrix();
-                PointF point = new PointF((float)center, (float)center);
+                PointF point = new PointF(center, center);
                 // The direction line is drawn pointing down, so the default trim of 180 turns it
                 // to north when wheretopoint is 0. Positive angles turn clockwise, as on a
                 // compass.
@@ -326,33 +326,31 @@ namespace Rotator
         private int GetControlRadius(Rectangle rct)
         {
             // for making sure that the pointer doesn't go out of the circle
-            return Convert.ToInt32(Math.Min(rct.Width, rct.Height) / 2);
+            return Math.Min(rct.Width, rct.Height) / 2;
         }
         #endregion
 
         #region Helper Methods
         string GetCompassDirection(int heading)
         {
-            string CompassPoint = "";
-
             // Eight 45 degree sectors centered on each point; north wraps from 338 through 22. For
             // example, 300 gives NW.
             if (heading >= 338 || heading <= 22)
-                return CompassPoint = "N";
+                return "N";
             else if (heading >= 23 && heading <= 67)
-                return CompassPoint = "NE";
+                return "NE";
             else if (heading >= 68 && heading <= 112)
-                return CompassPoint = "E";
+                return "E";
             else if (heading >= 113 && heading <= 157)
-                return CompassPoint = "SE";
+                return "SE";
             else if (heading >= 158 && heading <= 202)
-                return CompassPoint = "S";
+                return "S";
             else if (heading >= 203 && heading <= 247)
-                return CompassPoint = "SW";
+                return "SW";
             else if (heading >= 248 && heading <= 292)
-                return CompassPoint = "W";
+                return "W";
             else if (heading >= 293 && heading <= 337)
-                return CompassPoint = "NW";
+                return "NW";
 
             // Reached only for values outside 0..359, which the callers shown never pass.
             return null; 
