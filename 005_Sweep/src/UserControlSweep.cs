@@ -62,7 +62,7 @@ namespace Sweep
         private void DoBitmap()
         {
             //Set up a pen.
-            Pen redpen = new Pen(SweepPointerColor, 2);
+            Pen sweeppen = new Pen(SweepPointerColor, 2);
             //Graphics canvas for drawing:
             Graphics graph;
 
@@ -89,10 +89,10 @@ namespace Sweep
             // 0 plus trim 180 turns it to point up.
             graph.Transform = myMatrix;
             //Draw.
-            graph.DrawLine(redpen, (float)center, (float)center, (float)center, SweepPointer_Length);
+            graph.DrawLine(sweeppen, center, center, center, SweepPointer_Length);
 
             //Clean up.
-            redpen.Dispose();
+            sweeppen.Dispose();
             graph.Dispose();
             myMatrix.Dispose();
             // Invalidate raises Paint, which shows the new bitmap only while painting is allowed.
@@ -266,8 +266,6 @@ namespace Sweep
         }
 
 
-        //safe place for Radius
-        static int saver;
         //methods
         private void pictureBox_Sweep_Paint(object sender, PaintEventArgs e)
         {
@@ -275,22 +273,19 @@ namespace Sweep
             if (allow == true)//allow to paint
             {
                 //Set up a pen.
-                Pen bluepen = new Pen(ObjectPointerColor, 2);
-                Pen redpen = new Pen(CircleColor, 2);
+                Pen objectpen = new Pen(ObjectPointerColor, 2);
+                Pen circlepen = new Pen(CircleColor, 2);
 
-                //Graphics canvas for double buffering:
-                Graphics graph2 = e.Graphics;
+                //Graphics canvas for drawing:
+                Graphics graph = e.Graphics;
 
                 // The bitmap goes down first so the pointer and circle end up on top.
-                graph2.DrawImage(myBitmap, 0, 0, myBitmap.Width, myBitmap.Height);
+                graph.DrawImage(myBitmap, 0, 0, myBitmap.Width, myBitmap.Height);
 
-                saver = Radius;
                 using (GraphicsPath path = new GraphicsPath())
                 {
                     //This is the matrix which will be responsible for rotation
                     Matrix myMatrix2 = new Matrix();
-                    //Graphics canvas for drawing:
-                    Graphics graph = e.Graphics;
 
                     graph.SmoothingMode = SmoothingMode.AntiAlias;
 
@@ -303,18 +298,16 @@ namespace Sweep
                     graph.Transform = myMatrix2;
 
                     //Draw.
-                    graph.DrawLine(bluepen, (float)center, (float)center, (float)center, ObjectPointer_Length);
+                    graph.DrawLine(objectpen, center, center, center, ObjectPointer_Length);
 
                     // With centre 50 and radius 24 the bounds are (26,26,48,48). A radius of 48
                     // leaves a 2 px margin in the 100 px box.
-                    graph.DrawEllipse(redpen, center - Radius, center - Radius, Radius * 2, Radius * 2);
+                    graph.DrawEllipse(circlepen, center - Radius, center - Radius, Radius * 2, Radius * 2);
 
                     //Clean up.
-                    bluepen.Dispose();
-                    redpen.Dispose();
+                    objectpen.Dispose();
+                    circlepen.Dispose();
                     myMatrix2.Dispose();
-
-                    Radius = saver;
                 }
             }
         }
@@ -324,7 +317,7 @@ namespace Sweep
         private int GetControlRadius(Rectangle rct)
         {
             // Integer division rounds down, so 101x100 gives 50.
-            return Convert.ToInt32(Math.Min(rct.Width, rct.Height) / 2);
+            return Math.Min(rct.Width, rct.Height) / 2;
         }
 
         private void TellFound()
