@@ -44,7 +44,7 @@ namespace WiimoteNXT
 		}
 		private int GetControlRadius(Rectangle rct)
 		{
-			return Convert.ToInt32(Math.Min(rct.Width, rct.Height) / 2);
+			return Math.Min(rct.Width, rct.Height) / 2;
 		}
         private void pictureBox_WiiMove_Paint(object sender, PaintEventArgs e)
 		{
@@ -55,7 +55,7 @@ namespace WiimoteNXT
 		{
 			Graphics g;
 			Pen redp = new Pen(Color.Red, 2); //for the outline circle
-			Pen greenp = new Pen(Color.Yellow, 2); //Y line
+			Pen yellowp = new Pen(Color.Yellow, 2); //Y line
 			Pen bluep = new Pen(Color.Blue, 2); // X line
 			centerPoint = new Point(center, center);
 
@@ -70,18 +70,17 @@ namespace WiimoteNXT
 			g.InterpolationMode = InterpolationMode.HighQualityBicubic;
 			g.Transform = matrixY;
 			pointBlip = new Point(center - 2, center - 2);
-			Rectangle rect = new Rectangle(0,0,pictureBox_WiiMove.Width,pictureBox_WiiMove.Height);
 			g.DrawEllipse(redp, 1, 1, pictureBox_WiiMove.Width - 2, pictureBox_WiiMove.Height -2); //the outline circle
 			Brush greenb = new SolidBrush(Color.Green);
 			g.FillEllipse(greenb, new RectangleF(pointBlip, new SizeF(4,4)));//the blip
-			g.DrawLine(greenp, center, center, center, linelengthY); //the Y line
+			g.DrawLine(yellowp, center, center, center, linelengthY); //the Y line
 			Matrix matrixX = new Matrix();
 			matrixX.RotateAt(degreesX + trim, centerPoint);
 			g.Transform = matrixX;
 			g.DrawLine(bluep, center, center, center, linelengthX); //the X line
 
 			redp.Dispose();
-			greenp.Dispose();
+			yellowp.Dispose();
 			bluep.Dispose();
 			greenb.Dispose();
 			g.Dispose();

@@ -247,7 +247,7 @@ namespace WiimoteNXT
             pbBattery.Value = (ws.Battery <= 200 ? ws.Battery : 200);
             // This reduces to Battery*100/192. For example, 96 gives 50.00 and 192 gives 100.00.
             // Readings above 192 show over 100.
-            float BatteryPercent = 4800f * (float)(ws.Battery / 48.0f) / 192f;
+            float BatteryPercent = 4800f * (ws.Battery / 48.0f) / 192f;
             lblBattery.Text = BatteryPercent.ToString("F");
             DoBitmap();
             pictureBox_WiiMove.Refresh();
@@ -323,7 +323,7 @@ namespace WiimoteNXT
             label_Message.Text = "";
             // The port number is taken from numericUpDown_Port as a byte.
             byte port = (byte)numericUpDown_Port.Value;
-            brick = new NKH.MindSqualls.NxtBrick((byte)port);
+            brick = new NKH.MindSqualls.NxtBrick(port);
             if (brick != null)
                 if (brick.IsConnected == false)
                     try
@@ -343,7 +343,7 @@ namespace WiimoteNXT
                     }
                     catch (Exception ex)
                     {
-                        string msg = "Turn your brick OFF then ON and try again\nYou must restart this program." + ex.Message.ToString();
+                        string msg = "Turn your brick OFF then ON and try again\nYou must restart this program." + ex.Message;
                         label_Message.Text = msg;
                         brick.Disconnect();
                     }
