@@ -155,7 +155,7 @@ namespace ProjectNXT
         private void btnConnect_Click(object sender, System.EventArgs e)
         {
             thePortOut = (byte)numericUpDown_ComPort.Value;
-            brick = new NxtBrick((byte)thePortOut);
+            brick = new NxtBrick(thePortOut);
             // A new brick holds no motors yet, so each dial creates its motor again on first use.
             firstuseA = true;
             firstuseB = true;
@@ -174,7 +174,7 @@ namespace ProjectNXT
 
             catch (Exception ex)
             {
-                string MyMsg = "Turn your brick OFF then ON and try again\nYou must restart this program." + ex.Message.ToString();
+                string MyMsg = "Turn your brick OFF then ON and try again\nYou must restart this program." + ex.Message;
                 toolStripMyMessages.Text = MyMsg;
                 toolStripMyMessages.ForeColor = Color.Red;
                 brick.Disconnect();
@@ -190,8 +190,8 @@ namespace ProjectNXT
             ControlsTrue();
             
             // BatteryLevel is scaled by 0.001 for display. A reading of 7400 shows as 7.4.
-            double x = (brick.BatteryLevel * .001);
-            toolStripBatteryVoltage.Text = "Battery Voltage: " + x.ToString();
+            double voltage = (brick.BatteryLevel * .001);
+            toolStripBatteryVoltage.Text = "Battery Voltage: " + voltage.ToString();
             toolStripBatteryVoltage.ForeColor = System.Drawing.Color.Green;
 
             // This must run after Connect, because it reads the serial port from the live CommLink
@@ -606,8 +606,7 @@ namespace ProjectNXT
             if (firstuse)
             {
                 firstuse = false;
-                NxtMotor MotorB = new NxtMotor();
-                brick.MotorB = MotorB;
+                brick.MotorB = new NxtMotor();
             }
             try { RunMotorB(); }
             catch (FormatException) { label_MtrIdleAndError.Text = "Enter whole numbers only"; }
@@ -617,48 +616,42 @@ namespace ProjectNXT
         private void button_ResetTrueA_Click(object sender, System.EventArgs e)
         {
             TestResetA = true;
-            NxtMotorPort port = NxtMotorPort.MotorA;
-            brick.CommLink.ResetMotorPosition(port, TestResetA);
+            brick.CommLink.ResetMotorPosition(NxtMotorPort.MotorA, TestResetA);
             labelResetA.Text = "A reset is relative";
         }
 
         private void button_ResetFalseA_Click(object sender, System.EventArgs e)
         {
             TestResetA = false;
-            NxtMotorPort port = NxtMotorPort.MotorA;
-            brick.CommLink.ResetMotorPosition(port, TestResetA);
+            brick.CommLink.ResetMotorPosition(NxtMotorPort.MotorA, TestResetA);
             labelResetA.Text = "A reset is absolute";
         }
 
         private void button_ResetTrueB_Click(object sender, System.EventArgs e)
         {
             TestResetB = true;
-            NxtMotorPort port = NxtMotorPort.MotorB;
-            brick.CommLink.ResetMotorPosition(port, TestResetB);
+            brick.CommLink.ResetMotorPosition(NxtMotorPort.MotorB, TestResetB);
             labelResetB.Text = "B reset is relative";
         }
 
         private void button_ResetFalseB_Click(object sender, System.EventArgs e)
         {
             TestResetB = false;
-            NxtMotorPort port = NxtMotorPort.MotorB;
-            brick.CommLink.ResetMotorPosition(port, TestResetB);
+            brick.CommLink.ResetMotorPosition(NxtMotorPort.MotorB, TestResetB);
             labelResetB.Text = "B reset is absolute";
         }
 
         private void button_ResetTrueC_Click(object sender, System.EventArgs e)
         {
             TestResetC = true;
-            NxtMotorPort port = NxtMotorPort.MotorC;
-            brick.CommLink.ResetMotorPosition(port, TestResetC);
+            brick.CommLink.ResetMotorPosition(NxtMotorPort.MotorC, TestResetC);
             labelResetC.Text = "C reset is relative";
         }
 
         private void button_ResetFalseC_Click(object sender, System.EventArgs e)
         {
             TestResetC = false;
-            NxtMotorPort port = NxtMotorPort.MotorC;
-            brick.CommLink.ResetMotorPosition(port, TestResetC);
+            brick.CommLink.ResetMotorPosition(NxtMotorPort.MotorC, TestResetC);
             labelResetC.Text = "C reset is absolute";
         }
         #endregion
@@ -691,8 +684,7 @@ namespace ProjectNXT
         /// </summary>
         private void GetMotor_B_StatusBefore()
         {
-            NxtGetOutputStateReply gosr = new NxtGetOutputStateReply(); // Creating instance from structure
-            gosr = brick.CommLink.GetOutputState(NxtMotorPort.MotorB); // B motor port
+            NxtGetOutputStateReply gosr = brick.CommLink.GetOutputState(NxtMotorPort.MotorB); // B motor port
             //This does not mean the motor is run in this call
             label_PowerBefore.Text = (gosr.power).ToString();
             label_RotationCount_Before.Text = (gosr.rotationCount).ToString();
@@ -704,8 +696,7 @@ namespace ProjectNXT
 
         private void GetMotor_B_StatusAfter()
         {
-            NxtGetOutputStateReply gosr = new NxtGetOutputStateReply(); // Creating instance from structure
-            gosr = brick.CommLink.GetOutputState(NxtMotorPort.MotorB); // B motor port
+            NxtGetOutputStateReply gosr = brick.CommLink.GetOutputState(NxtMotorPort.MotorB); // B motor port
             //This does not mean the motor is run in this call
             label_PowerAfter.Text = (gosr.power).ToString();
             label_RotationCountAfter.Text = (gosr.rotationCount).ToString();
@@ -727,8 +718,7 @@ namespace ProjectNXT
             if (firstuseA)
             {
                 firstuseA = false;
-                NxtMotor MotorA = new NxtMotor();
-                brick.MotorA = MotorA;
+                brick.MotorA = new NxtMotor();
             } 
             if (e.Button == MouseButtons.Right)
             {
@@ -774,12 +764,12 @@ namespace ProjectNXT
                 // clamped here.
                 this.labelDegreesA.Text = ((angle * limitA )).ToString();
                 brick.MotorA.Run((sbyte)distance, (uint)angle * limitA);
-                label_MtrIdleAndError.Text = "A Tacholimit: " + labelDegreesA.Text.ToString();
+                label_MtrIdleAndError.Text = "A Tacholimit: " + labelDegreesA.Text;
             }
             else
             {
 
-                brick.MotorA.Run((sbyte)distance, (uint)0);
+                brick.MotorA.Run((sbyte)distance, 0);
                 label_MtrIdleAndError.Text = "A No Tacholimit";
                 
             }
@@ -789,8 +779,7 @@ namespace ProjectNXT
  
         private void GetMotor_A_Status()
         {
-            NxtGetOutputStateReply gosr = new NxtGetOutputStateReply(); // Creating instance from structure
-            gosr = brick.CommLink.GetOutputState(NxtMotorPort.MotorA); // A motor port
+            NxtGetOutputStateReply gosr = brick.CommLink.GetOutputState(NxtMotorPort.MotorA); // A motor port
             //This does not mean the motor is run in this call
             label_PowerA.Text = (gosr.power).ToString();
             label_RotationCount_A.Text = (gosr.rotationCount).ToString();
@@ -811,8 +800,7 @@ namespace ProjectNXT
             if (firstuseB)
             {
                 firstuseB = false;
-                NxtMotor MotorB = new NxtMotor();
-                this.brick.MotorB = MotorB;
+                this.brick.MotorB = new NxtMotor();
             }
             if (e.Button == MouseButtons.Right)
             {
@@ -852,12 +840,12 @@ namespace ProjectNXT
             {
                 this.labelDegreesB.Text = ((angle * limitB)).ToString();
                 brick.MotorB.Run((sbyte)distance, (uint)angle * limitB);
-                label_MtrIdleAndError.Text = "B Tacholimit: " + labelDegreesB.Text.ToString();
+                label_MtrIdleAndError.Text = "B Tacholimit: " + labelDegreesB.Text;
             }
             else
             {
 
-                brick.MotorB.Run((sbyte)distance, (uint)0);
+                brick.MotorB.Run((sbyte)distance, 0);
                 label_MtrIdleAndError.Text = "B No Tacholimit";
             }
             GetMotor_B_Status();
@@ -866,8 +854,7 @@ namespace ProjectNXT
 
         private void GetMotor_B_Status()
         {
-            NxtGetOutputStateReply gosr = new NxtGetOutputStateReply(); // Creating instance from structure
-            gosr = brick.CommLink.GetOutputState(NxtMotorPort.MotorB); // B motor port
+            NxtGetOutputStateReply gosr = brick.CommLink.GetOutputState(NxtMotorPort.MotorB); // B motor port
             //This does not mean the motor is run in this call
             label_PowerB.Text = (gosr.power).ToString();
             label_RotationCount_B.Text = (gosr.rotationCount).ToString();
@@ -887,8 +874,7 @@ namespace ProjectNXT
             if (firstuseC)
             {
                 firstuseC = false;
-                NxtMotor MotorC = new NxtMotor();
-                this.brick.MotorC = MotorC;
+                this.brick.MotorC = new NxtMotor();
             }
             if (e.Button == MouseButtons.Right)
             {
@@ -926,7 +912,7 @@ namespace ProjectNXT
             {
                 this.labelDegreesC.Text = ((angle * limitC)).ToString();
                 brick.MotorC.Run((sbyte)distance, (uint)angle * limitC);
-                label_MtrIdleAndError.Text = "C Tacholimit: " + labelDegreesC.Text.ToString();
+                label_MtrIdleAndError.Text = "C Tacholimit: " + labelDegreesC.Text;
             }
             else
             {
@@ -941,8 +927,7 @@ namespace ProjectNXT
 
         private void GetMotor_C_Status()
         {
-            NxtGetOutputStateReply gosr = new NxtGetOutputStateReply(); // Creating instance from structure
-            gosr = brick.CommLink.GetOutputState(NxtMotorPort.MotorC); // C motor port
+            NxtGetOutputStateReply gosr = brick.CommLink.GetOutputState(NxtMotorPort.MotorC); // C motor port
             //This does not mean the motor is run in this call
             label_PowerC.Text = (gosr.power).ToString();
             label_RotationCount_C.Text = (gosr.rotationCount).ToString();
@@ -1195,22 +1180,9 @@ namespace ProjectNXT
             doc.LoadXml(tempXML);
             // Get the root element
             XmlElement MyUSERDATA = doc.DocumentElement;
-            XmlElement IS1 = doc.DocumentElement;
-            XmlElement IS2 = doc.DocumentElement;
-            XmlElement USERCAM1 = doc.DocumentElement;
-            XmlElement USERCAM2 = doc.DocumentElement;
-            XmlElement IP1 = doc.DocumentElement;
-            XmlElement IP2 = doc.DocumentElement;
-            XmlElement COMPORTOUT = doc.DocumentElement;
 
             // Select some Nodes 
-            XmlNodeList Username1 = MyUSERDATA.GetElementsByTagName("UWC1");
-            XmlNodeList Username2 = IS1.GetElementsByTagName("UWC2");
-            XmlNodeList PassWord1 = MyUSERDATA.GetElementsByTagName("WCP1");
-            XmlNodeList PassWord2 = IS1.GetElementsByTagName("WCP2");
-            XmlNodeList IpAddress1 = USERCAM1.GetElementsByTagName("WCIP1");
-            XmlNodeList IpAddress2 = USERCAM2.GetElementsByTagName("WCIP2");
-            XmlNodeList MyCOMPORTOUT = COMPORTOUT.GetElementsByTagName("CPOUT");
+            XmlNodeList MyCOMPORTOUT = MyUSERDATA.GetElementsByTagName("CPOUT");
 
          thePortOut = System.Convert.ToByte(MyCOMPORTOUT[0].InnerXml);     
             numericUpDown_ComPort.Value = thePortOut;
@@ -1259,8 +1231,7 @@ namespace ProjectNXT
         private void timer_Disconnect_Tick(object sender, EventArgs e)
         {
            if (brick == null || !brick.IsConnected) return;
-            bool Test = theBluetoothport.DsrHolding;
-           if (Test == false)
+           if (theBluetoothport.DsrHolding == false)
             {
                 brick.Disconnect();
                 this.timer_Disconnect.Stop();
@@ -1316,7 +1287,7 @@ namespace ProjectNXT
             System.Threading.Thread.Sleep(1000); //Give the clipboard time to react
             if (Clipboard.ContainsImage())
             {
-                Image newImage = (Bitmap)Clipboard.GetImage();
+                Image newImage = Clipboard.GetImage();
                 newImage.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
                 newImage.Dispose();
                 label_ErrorMsg.Text = "Screen Shot: " + fileName;
@@ -1368,8 +1339,8 @@ namespace ProjectNXT
         private void timer_Battery_Tick(object sender, EventArgs e)
         {
             if (brick == null || !brick.IsConnected) return;
-            double x = (brick.BatteryLevel * .001);
-            toolStripBatteryVoltage.Text = "Battery Voltage: " + x.ToString();
+            double voltage = (brick.BatteryLevel * .001);
+            toolStripBatteryVoltage.Text = "Battery Voltage: " + voltage.ToString();
             if (flip == true) toolStripBatteryVoltage.ForeColor = System.Drawing.Color.Red;
             else toolStripBatteryVoltage.ForeColor = System.Drawing.Color.Green;
             flip = !flip;
