@@ -144,7 +144,7 @@ namespace ProjectNXT
                 string info =
                     "Turn your brick OFF then ON and try again\n" +
                     "You must restart this program." +
-                    ex.Message.ToString();
+                    ex.Message;
                 toolStripMyMessages.Text = info;
                 toolStripMyMessages.ForeColor = System.Drawing.Color.Red;  //show we have no connection!
                 brick.Disconnect(); //clean up the bad connection
@@ -160,8 +160,8 @@ namespace ProjectNXT
             ControlsTrue();
 
             // The brick reading is scaled by 0.001 for display; a reading of 7200 shows as 7.2.
-            double dat = this.brick.BatteryLevel * .001;
-            this.toolStripBatteryVoltage.Text = "Battery Voltage: " + dat.ToString();
+            double voltage = this.brick.BatteryLevel * .001;
+            this.toolStripBatteryVoltage.Text = "Battery Voltage: " + voltage.ToString();
             this.toolStripBatteryVoltage.ForeColor = System.Drawing.Color.Green;
             
             // Captures the underlying serial port so timer_Disconnect_Tick can poll its DSR line.
@@ -342,8 +342,8 @@ namespace ProjectNXT
 
                     // The multiplier is a decimal (1..10), so the product is decimal before the
                     // cast. The largest result is 10*10 = 100, which stays inside sbyte range.
-                    temppower = (sbyte)((int)temppower * numericUpDownPowermultiplier.Value);
-                    tempturn = (sbyte) ((int)tempturn * numericUpDown_TR_Multiplier.Value);
+                    temppower = (sbyte)(temppower * numericUpDownPowermultiplier.Value);
+                    tempturn = (sbyte) (tempturn * numericUpDown_TR_Multiplier.Value);
                     // The middle argument is passed as 0 on every call from this form, in scroll
                     // and mouse mode alike.
                     motorPair.Run(temppower, 0, tempturn);
@@ -621,7 +621,7 @@ namespace ProjectNXT
             System.Threading.Thread.Sleep(1000); //Let the clipboard sink in
             if (Clipboard.ContainsImage())
             {
-                Image myNewImage = (Bitmap)Clipboard.GetImage();
+                Image myNewImage = Clipboard.GetImage();
                 myNewImage.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
                 myNewImage.Dispose();
                 this.label_ErrorMsg.Text = "Screen Shot: " + fileName;
@@ -674,8 +674,8 @@ namespace ProjectNXT
         {
             if (brick != null && brick.IsConnected)
             {
-                double dat = this.brick.BatteryLevel * .001;
-                this.toolStripBatteryVoltage.Text = "Battery Voltage: " + dat.ToString();
+                double voltage = this.brick.BatteryLevel * .001;
+                this.toolStripBatteryVoltage.Text = "Battery Voltage: " + voltage.ToString();
                 // Alternates red and green on each poll as a visible heartbeat that polling is
                 // alive.
                 if (flip)
@@ -848,35 +848,29 @@ namespace ProjectNXT
             xmldoc.XmlResolver = null;
             xmldoc.LoadXml(tempXML);
             XmlElement root = xmldoc.DocumentElement;
-            XmlElement root2 = xmldoc.DocumentElement;
-            XmlElement root3 = xmldoc.DocumentElement;
-            XmlElement root4 = xmldoc.DocumentElement;
-            XmlElement root5 = xmldoc.DocumentElement;
-            XmlElement root6 = xmldoc.DocumentElement;
-            XmlElement root7 = xmldoc.DocumentElement;
 
             //Read PW and User name
             XmlNodeList userNode1 = root.GetElementsByTagName("UWC1");
             // Each lookup takes element [0], so every tag in the default document must still be
             // present in the file.
             textBox_Username1.Text = userNode1[0].InnerText;
-            XmlNodeList userNode2 = root2.GetElementsByTagName("UWC2");
+            XmlNodeList userNode2 = root.GetElementsByTagName("UWC2");
             textBox_Username2.Text = userNode2[0].InnerText;
 
             XmlNodeList PWNode1 = root.GetElementsByTagName("WCP1");
             textBox_WCPassword1.Text = PWNode1[0].InnerText;
-            XmlNodeList PWNode2 = root2.GetElementsByTagName("WCP2");
+            XmlNodeList PWNode2 = root.GetElementsByTagName("WCP2");
             textBox_WCPassword2.Text = PWNode2[0].InnerText;
 
             //Read the IP address for the two cameras.
-            XmlNodeList wcIpNode5 = root5.GetElementsByTagName("WCIP1");
-            textBox_WebCamIP1.Text = wcIpNode5[0].InnerText;
-            XmlNodeList wcIpNode6 = root6.GetElementsByTagName("WCIP2");
-            textBox_WebCamIP2.Text = wcIpNode6[0].InnerText;
+            XmlNodeList wcIpNode1 = root.GetElementsByTagName("WCIP1");
+            textBox_WebCamIP1.Text = wcIpNode1[0].InnerText;
+            XmlNodeList wcIpNode2 = root.GetElementsByTagName("WCIP2");
+            textBox_WebCamIP2.Text = wcIpNode2[0].InnerText;
 
-            XmlNodeList ComPortNode7 = root7.GetElementsByTagName("CPOUT");
+            XmlNodeList ComPortNode = root.GetElementsByTagName("CPOUT");
             // The port number is stored as text and must parse as a byte (0..255).
-            thePortOut = Convert.ToByte(ComPortNode7[0].InnerXml);
+            thePortOut = Convert.ToByte(ComPortNode[0].InnerXml);
             this.numericUpDown_ComPort.Value = thePortOut;
 
         }//end DoXMLNodes
@@ -895,9 +889,9 @@ namespace ProjectNXT
                 xmldoc.LoadXml(tempXML);
                 XmlElement root1 = xmldoc.DocumentElement;
 
-                XmlNodeList ipNode1 = root1.GetElementsByTagName("CPOUT");
+                XmlNodeList ComPortNode = root1.GetElementsByTagName("CPOUT");
                 // Assigning InnerXml parses the value as XML markup rather than plain text.
-                ipNode1[0].InnerXml = this.numericUpDown_ComPort.Value.ToString();
+                ComPortNode[0].InnerXml = this.numericUpDown_ComPort.Value.ToString();
                 
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
@@ -922,9 +916,9 @@ namespace ProjectNXT
                 xmldoc.LoadXml(tempXML);
                 XmlElement root1 = xmldoc.DocumentElement;
 
-                XmlNodeList ipNode1 = root1.GetElementsByTagName("WCP1");
+                XmlNodeList PWNode1 = root1.GetElementsByTagName("WCP1");
                 // The box text is stored as text, so characters such as < or & are escaped.
-                ipNode1[0].InnerText = this.textBox_WCPassword1.Text;
+                PWNode1[0].InnerText = this.textBox_WCPassword1.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
@@ -949,8 +943,8 @@ namespace ProjectNXT
                 xmldoc.LoadXml(tempXML);
                 XmlElement root1 = xmldoc.DocumentElement;
 
-                XmlNodeList ipNode1 = root1.GetElementsByTagName("WCP2");
-                ipNode1[0].InnerText = this.textBox_WCPassword2.Text;
+                XmlNodeList PWNode2 = root1.GetElementsByTagName("WCP2");
+                PWNode2[0].InnerText = this.textBox_WCPassword2.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
@@ -975,8 +969,8 @@ namespace ProjectNXT
                 xmldoc.LoadXml(tempXML);
                 XmlElement root1 = xmldoc.DocumentElement;
 
-                XmlNodeList ipNode1 = root1.GetElementsByTagName("UWC1");
-                ipNode1[0].InnerText = this.textBox_Username1.Text;
+                XmlNodeList userNode1 = root1.GetElementsByTagName("UWC1");
+                userNode1[0].InnerText = this.textBox_Username1.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
@@ -1000,8 +994,8 @@ namespace ProjectNXT
                 xmldoc.LoadXml(tempXML);
                 XmlElement root1 = xmldoc.DocumentElement;
 
-                XmlNodeList ipNode1 = root1.GetElementsByTagName("UWC2");
-                ipNode1[0].InnerText = this.textBox_Username2.Text;
+                XmlNodeList userNode2 = root1.GetElementsByTagName("UWC2");
+                userNode2[0].InnerText = this.textBox_Username2.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
@@ -1026,8 +1020,8 @@ namespace ProjectNXT
                 xmldoc.LoadXml(tempXML);
                 XmlElement root1 = xmldoc.DocumentElement;
 
-                XmlNodeList ipNode1 = root1.GetElementsByTagName("WCIP1");
-                ipNode1[0].InnerText = this.textBox_WebCamIP1.Text;
+                XmlNodeList wcIpNode1 = root1.GetElementsByTagName("WCIP1");
+                wcIpNode1[0].InnerText = this.textBox_WebCamIP1.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
@@ -1051,8 +1045,8 @@ namespace ProjectNXT
                 xmldoc.LoadXml(tempXML);
                 XmlElement root1 = xmldoc.DocumentElement;
 
-                XmlNodeList ipNode1 = root1.GetElementsByTagName("WCIP2");
-                ipNode1[0].InnerText = this.textBox_WebCamIP2.Text;
+                XmlNodeList wcIpNode2 = root1.GetElementsByTagName("WCIP2");
+                wcIpNode2[0].InnerText = this.textBox_WebCamIP2.Text;
                 SaveXMLFileUser(xmldoc.InnerXml); //RE-Saved the XML file with changes
             }
             catch (FileNotFoundException)
