@@ -360,8 +360,8 @@ namespace ProjectNXT
             label_TargetPointer2_Value.Text = trackBar_AdjTargetPointer2.Value.ToString();
             label_AdjCompassValue.Text = trackBar_AdjCompassTrim.Value.ToString();
             // Target pointers take their angles straight from the track bar values, in degrees.
-            rotatorFace_JoyStick.TargetPointer1Angle = (float)trackBar_AdjTargetPointer1.Value;
-            rotatorFace_JoyStick.TargetPointer2Angle = (float)trackBar_AdjTargetPointer2.Value;
+            rotatorFace_JoyStick.TargetPointer1Angle = trackBar_AdjTargetPointer1.Value;
+            rotatorFace_JoyStick.TargetPointer2Angle = trackBar_AdjTargetPointer2.Value;
 
             labelTachoAdder.Text = trackBar_Tacho.Value.ToString();
             // The label shows the same interval that is assigned to the timer on the next line.

@@ -161,19 +161,15 @@ namespace ProjectNXT
 		/// </summary>
 		private void DoNodesJoystickABC(string ABC) //Do it on the joystick 3 axis XYZ
 		{
-			String tempPath = Directory.GetCurrentDirectory();
 			
 			if (ABC == "A"){
-				tempPath += "\\JoystickMotorA.xml";
 				//Read the XML saved.
 				ReadXMLJoyMotor("A");
 			}	
 			if (ABC == "B"){
-				tempPath += "\\JoystickMotorB.xml";
 				ReadXMLJoyMotor("B");
 			}
 			if (ABC == "C"){
-				tempPath += "\\JoystickMotorC.xml";
 				ReadXMLJoyMotor("C");
 			}
 			if (tempXML == string.Empty) return; // Nothing read: the sliders keep their values.
@@ -186,19 +182,12 @@ namespace ProjectNXT
 				//Load the saved XML
 				XMLDoc.LoadXml(tempXML);
 				//get XML Node
-				XmlElement joyxneg = XMLDoc.DocumentElement;
-				XmlElement joyxpos = XMLDoc.DocumentElement;
-				XmlElement joyyneg = XMLDoc.DocumentElement;
-				XmlElement joyypos = XMLDoc.DocumentElement;
-				XmlElement joytneg = XMLDoc.DocumentElement;
-				XmlElement joytpos = XMLDoc.DocumentElement;
-				XmlElement joyzneg = XMLDoc.DocumentElement;
-				XmlElement joyzpos = XMLDoc.DocumentElement;
+				XmlElement root = XMLDoc.DocumentElement;
 				
-				XmlNodeList xNegList = joyxneg.GetElementsByTagName("Xneg");
-				// Every joy* element is the same document root; GetElementsByTagName searches all
-				// descendants and index 0 takes the first match. If the tag is absent, [0] is null
-				// and reading InnerXml throws NullReferenceException.
+				XmlNodeList xNegList = root.GetElementsByTagName("Xneg");
+				// GetElementsByTagName searches all descendants of the root and index 0 takes the
+				// first match. If the tag is absent, [0] is null and reading InnerXml throws
+				// NullReferenceException.
 				int tempInt = Convert.ToInt32(xNegList[0].InnerXml);
 				// Files hold power 0 to 100 and sliders hold a tenth of it. Integer division drops
 				// the remainder, so 75 loads as 7 and saves back as 70. A result outside the
@@ -208,44 +197,44 @@ namespace ProjectNXT
 				//Update label label_JoyXNeg
 				SetJoyLabel(label_JoyXNeg,trackBar_JoyX_Neg.Value);
 				
-				XmlNodeList xPosList = joyxpos.GetElementsByTagName("Xpos");
+				XmlNodeList xPosList = root.GetElementsByTagName("Xpos");
 				tempInt = Convert.ToInt32(xPosList[0].InnerXml);
 				trackBar_JoyX_Pos.Value = tempInt / 10;
 				//Update label label_JoyXPos
 				SetJoyLabel(label_JoyXPos,trackBar_JoyX_Pos.Value);
 	
-				XmlNodeList yNegList = joyyneg.GetElementsByTagName("Yneg");
+				XmlNodeList yNegList = root.GetElementsByTagName("Yneg");
 				tempInt = Convert.ToInt32(yNegList[0].InnerXml);
 				trackBar_JoyY_Neg.Value = tempInt / 10;
 				//Update label label_JoyYNeg
 				SetJoyLabel(label_JoyYNeg,trackBar_JoyY_Neg.Value);
 			
-				XmlNodeList yPosList = joyypos.GetElementsByTagName("Ypos");
+				XmlNodeList yPosList = root.GetElementsByTagName("Ypos");
 				tempInt = Convert.ToInt32(yPosList[0].InnerXml);
 				trackBar_JoyY_Pos.Value = tempInt / 10;
 				//Update label label_JoyYPos
 				SetJoyLabel(label_JoyYPos,trackBar_JoyY_Pos.Value);
 				
-				XmlNodeList tNegList = joytneg.GetElementsByTagName("Tneg");
+				XmlNodeList tNegList = root.GetElementsByTagName("Tneg");
 				tempInt = Convert.ToInt32(tNegList[0].InnerXml);
 				trackBar_JoyT_Neg.Value = tempInt / 10;
 				//Update label label_JoyTNeg
 				SetJoyLabel(label_JoyTNeg,trackBar_JoyT_Neg.Value);
 				
-				XmlNodeList tPosList = joytpos.GetElementsByTagName("Tpos");
+				XmlNodeList tPosList = root.GetElementsByTagName("Tpos");
 				tempInt = Convert.ToInt32(tPosList[0].InnerXml);
 				trackBar_JoyT_Pos.Value = tempInt / 10;
 				//Update label label_JoyTPos
 				SetJoyLabel(label_JoyTPos,trackBar_JoyT_Pos.Value);
 				
 				
-				XmlNodeList zNegList = joyzneg.GetElementsByTagName("Zneg");
+				XmlNodeList zNegList = root.GetElementsByTagName("Zneg");
 				tempInt = Convert.ToInt32(zNegList[0].InnerXml);
 				trackBar_JoyZ_Neg.Value = tempInt / 10;
 				//Update label label_JoyZNeg
 				SetJoyLabel(label_JoyZNeg,trackBar_JoyZ_Neg.Value);
 				
-				XmlNodeList zPosList = joyzpos.GetElementsByTagName("Zpos");
+				XmlNodeList zPosList = root.GetElementsByTagName("Zpos");
 				tempInt = Convert.ToInt32(zPosList[0].InnerXml);
 				trackBar_JoyZ_Pos.Value = tempInt / 10;
 				//Update label label_JoyZPos
@@ -259,21 +248,17 @@ namespace ProjectNXT
 		/// </summary>
 		private void SaveNodesJoystickABC(string ABC) //Save it on the joystick 3 axis XYZ
 		{
-			String tempPath = Directory.GetCurrentDirectory();
 			// The inverse of the divide by 10 used when loading: slider 7 is written as 70, and
 			// slider 10 as 100.
 			int theMulPower  = 10;//make it more sense for power 0 to 100		
 			if (ABC == "A"){
-				tempPath += "\\JoystickMotorA.xml";
 				//Read the XML saved.
 				ReadXMLJoyMotor("A");
 			}	
 			if (ABC == "B"){
-				tempPath += "\\JoystickMotorB.xml";
 				ReadXMLJoyMotor("B");
 			}
 			if (ABC == "C"){
-				tempPath += "\\JoystickMotorC.xml";
 				ReadXMLJoyMotor("C");
 			}
 			if (tempXML == string.Empty) return; // Nothing read, so nothing to edit.
@@ -288,51 +273,44 @@ namespace ProjectNXT
 				XMLDoc.LoadXml(tempXML);
 
 				//get XML Node
-				XmlElement joyxneg = XMLDoc.DocumentElement;
-				XmlElement joyxpos = XMLDoc.DocumentElement;
-				XmlElement joyyneg = XMLDoc.DocumentElement;
-				XmlElement joyypos = XMLDoc.DocumentElement;
-				XmlElement joytneg = XMLDoc.DocumentElement;
-				XmlElement joytpos = XMLDoc.DocumentElement;
-				XmlElement joyzneg = XMLDoc.DocumentElement;
-				XmlElement joyzpos = XMLDoc.DocumentElement;
+				XmlElement root = XMLDoc.DocumentElement;
 				
-				XmlNodeList xNegList = joyxneg.GetElementsByTagName("Xneg");
+				XmlNodeList xNegList = root.GetElementsByTagName("Xneg");
 				//configure the value
 				int tempInt2 = trackBar_JoyX_Neg.Value * theMulPower;
 				xNegList[0].InnerXml = tempInt2.ToString();	
 				
-				XmlNodeList xPosList = joyxpos.GetElementsByTagName("Xpos");
+				XmlNodeList xPosList = root.GetElementsByTagName("Xpos");
 				//configure the value
 				tempInt2 = trackBar_JoyX_Pos.Value * theMulPower;
 				xPosList[0].InnerXml = tempInt2.ToString();	
 
-				XmlNodeList yNegList = joyyneg.GetElementsByTagName("Yneg");
+				XmlNodeList yNegList = root.GetElementsByTagName("Yneg");
 				//configure the value
 				tempInt2 = trackBar_JoyY_Neg.Value * theMulPower;
 				yNegList[0].InnerXml = tempInt2.ToString();	
 				
-				XmlNodeList yPosList = joyypos.GetElementsByTagName("Ypos");
+				XmlNodeList yPosList = root.GetElementsByTagName("Ypos");
 				//configure the value
 				tempInt2 = trackBar_JoyY_Pos.Value * theMulPower;
 				yPosList[0].InnerXml = tempInt2.ToString();	
 				
-				XmlNodeList tNegList = joytneg.GetElementsByTagName("Tneg");
+				XmlNodeList tNegList = root.GetElementsByTagName("Tneg");
 				//configure the value
 				tempInt2 = trackBar_JoyT_Neg.Value * theMulPower;
 				tNegList[0].InnerXml = tempInt2.ToString();	
 
-				XmlNodeList tPosList = joytpos.GetElementsByTagName("Tpos");
+				XmlNodeList tPosList = root.GetElementsByTagName("Tpos");
 				//configure the value
 				tempInt2 = trackBar_JoyT_Pos.Value * theMulPower;
 				tPosList[0].InnerXml = tempInt2.ToString();	
 				
-				XmlNodeList zNegList = joyzneg.GetElementsByTagName("Zneg");
+				XmlNodeList zNegList = root.GetElementsByTagName("Zneg");
 				//configure the value
 				tempInt2 = trackBar_JoyZ_Neg.Value * theMulPower;
 				zNegList[0].InnerXml = tempInt2.ToString();	
 
-				XmlNodeList zPosList = joyzpos.GetElementsByTagName("Zpos");
+				XmlNodeList zPosList = root.GetElementsByTagName("Zpos");
 				//configure the value
 				tempInt2 = trackBar_JoyZ_Pos.Value * theMulPower;
 				zPosList[0].InnerXml = tempInt2.ToString();	

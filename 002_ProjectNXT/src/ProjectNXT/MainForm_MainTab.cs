@@ -188,10 +188,10 @@ namespace ProjectNXT
                     brick.Disconnect();
                     return;
                 }
-                catch (Exception a)
+                catch (Exception ex)
                 {
-                    string exe = "Turn your brick OFF then ON and try again\nYou must restart this program." + a.Message.ToString();
-                    toolStripMyMessages.Text = exe;
+                    string msg = "Turn your brick OFF then ON and try again\nYou must restart this program." + ex.Message;
+                    toolStripMyMessages.Text = msg;
                     toolStripMyMessages.ForeColor = System.Drawing.Color.Red;
                     brick.Disconnect();
                     return;
@@ -211,8 +211,8 @@ namespace ProjectNXT
                 ControlsTrue();
                 // BatteryLevel is read as millivolts and scaled to volts. Example: 7450 * .001 =
                 // 7.45.
-                double b = brick.BatteryLevel * .001;
-                toolStripBatteryVoltage.Text = "Battery Voltage: " + b.ToString();
+                double voltage = brick.BatteryLevel * .001;
+                toolStripBatteryVoltage.Text = "Battery Voltage: " + voltage.ToString();
                 toolStripBatteryVoltage.ForeColor = System.Drawing.Color.Green;
                 label_ErrorMsg.Text = "";
                 // This must come after Connect succeeds, because it reads the serial port from the
@@ -724,7 +724,7 @@ namespace ProjectNXT
             Thread.Sleep(1000);
             if (Clipboard.ContainsImage())
             {
-                System.Drawing.Image Imag = (System.Drawing.Bitmap)Clipboard.GetImage();
+                System.Drawing.Image Imag = Clipboard.GetImage();
                 Imag.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
                 Imag.Dispose();
                 label_ErrorMsg.Text = "Screen Shot: " + fileName;
@@ -747,8 +747,8 @@ namespace ProjectNXT
         {
             if (brick != null && brick.IsConnected)
             {
-                double b = brick.BatteryLevel * .001;
-                toolStripBatteryVoltage.Text = "Battery Voltage: " + b.ToString();
+                double voltage = brick.BatteryLevel * .001;
+                toolStripBatteryVoltage.Text = "Battery Voltage: " + voltage.ToString();
                 // Toggles the label colour on each tick so that the user can see the reading
                 // refresh.
                 if (flip)
@@ -948,9 +948,8 @@ namespace ProjectNXT
             // Setting the control fires numericUpDown_ComPort_ValueChanged, which writes
             // thePortOut again. The value throws if it falls outside the control's
             // Minimum..Maximum.
-            numericUpDown_ComPort.Value = (decimal)thePortOut;
-            XmlElement allfiles = doc.DocumentElement;
-            XmlNodeList files = allfiles.GetElementsByTagName("BF");
+            numericUpDown_ComPort.Value = thePortOut;
+            XmlNodeList files = root.GetElementsByTagName("BF");
         }
 
         #endregion

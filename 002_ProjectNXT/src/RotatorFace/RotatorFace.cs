@@ -116,7 +116,7 @@ namespace RotatorFace
 			Pen targetpointer1pen = new Pen(targetPointer1Color,3);
 			Pen targetpointer2pen = new Pen(targetPointer2Color,3);
 			Pen targetobjectpen = new Pen(targetobjectColor,3);
-			PointF point = new PointF();
+			PointF point;
 			
 			// The radius is half the shorter client side. For example, 100 by 80 gives 40, and the
 			// dial is drawn in the top-left square of that size.
@@ -271,7 +271,7 @@ namespace RotatorFace
 				return targetobjectangle;
 			}
 			set {
-				targetobjectangle = (float)value;
+				targetobjectangle = value;
 				//Force Re-draw
 				this.Refresh();
 			}
@@ -288,7 +288,7 @@ namespace RotatorFace
 				// The stored value is 360 minus what was assigned, and the getter undoes that, so
 				// assigning 90 reads back as 90. Tick rotation adds the stored value, so the scale
 				// turns the opposite way to the number given.
-				compassangle = (float)360 - value;
+				compassangle = 360 - value;
 				//Force Re-draw
 				this.Refresh();
 			}
@@ -302,7 +302,7 @@ namespace RotatorFace
 				return targetpointer1angle;
 			}
 			set {
-				targetpointer1angle = (float)value;
+				targetpointer1angle = value;
 				//Force Re-draw
 				this.Refresh();
 			}
@@ -316,7 +316,7 @@ namespace RotatorFace
 				return targetpointer2angle;
 			}
 			set {
-				targetpointer2angle = (float)value;
+				targetpointer2angle = value;
 				//Force Re-draw
 				this.Refresh();
 			}
@@ -330,7 +330,7 @@ namespace RotatorFace
 				return searchpointerangle;
 			}
 			set {
-				searchpointerangle = (float)value;	
+				searchpointerangle = value;	
 				if (TargetEvent1 != null)
 				{
 					//checking for hitting the first pointer
