@@ -710,10 +710,10 @@ namespace ProjectNXT
             // share a name.
             string formatString = "yyyy.MM.dd.HH.mm.ss";
             string pic = "\\" + now.ToString(formatString) + "Image.png";
-            string dirname = System.IO.Directory.GetCurrentDirectory();
-            dirname = dirname + pic;
+            string path = System.IO.Directory.GetCurrentDirectory();
+            path = path + pic;
 
-            SaveBitmap(dirname);
+            SaveBitmap(path);
         }
 
         private void SaveBitmap(string fileName)
@@ -825,12 +825,12 @@ namespace ProjectNXT
 
         private void CreateOriginalXMLUser()
         {
-            string dirname = Directory.GetCurrentDirectory();
-            dirname += "\\UserData.xml";
+            string path = Directory.GetCurrentDirectory();
+            path += "\\UserData.xml";
 
             // The defaults are written only when the file is missing, so a user's saved values are
             // never overwritten at startup.
-            if (File.Exists(dirname))
+            if (File.Exists(path))
             { }
             else
             {
@@ -842,10 +842,10 @@ namespace ProjectNXT
 
         private void CreateOriginalXMLJoystickMotorA()
         {
-            string dirname = Directory.GetCurrentDirectory();
-            dirname += "\\JoystickMotorA.xml";
+            string path = Directory.GetCurrentDirectory();
+            path += "\\JoystickMotorA.xml";
 
-            if (File.Exists(dirname))
+            if (File.Exists(path))
             { }
             else
             {
@@ -857,10 +857,10 @@ namespace ProjectNXT
 
         private void CreateOriginalXMLJoystickMotorB()
         {
-            string dirname = Directory.GetCurrentDirectory();
-            dirname += "\\JoystickMotorB.xml";
+            string path = Directory.GetCurrentDirectory();
+            path += "\\JoystickMotorB.xml";
 
-            if (File.Exists(dirname))
+            if (File.Exists(path))
             { }
             else
             {
@@ -872,11 +872,11 @@ namespace ProjectNXT
 
         private void SaveXMLFileUser(string doc)
         {
-            string dirname = Directory.GetCurrentDirectory();
-            dirname += "\\UserData.xml";
+            string path = Directory.GetCurrentDirectory();
+            path += "\\UserData.xml";
             // FileMode.Create truncates any existing file, so a failed write leaves an empty or
             // partial UserData.xml.
-            FileStream file = new FileStream(dirname, FileMode.Create, FileAccess.Write);
+            FileStream file = new FileStream(path, FileMode.Create, FileAccess.Write);
             StreamWriter sw = new StreamWriter(file);
             try
             {
@@ -895,8 +895,8 @@ namespace ProjectNXT
 
         private void ReadXMLUser()
         {
-            string dirname = Directory.GetCurrentDirectory();
-            dirname += "\\UserData.xml";
+            string path = Directory.GetCurrentDirectory();
+            path += "\\UserData.xml";
             FileStream file;
             StreamReader sr;
             tempXML = string.Empty;
@@ -904,7 +904,7 @@ namespace ProjectNXT
             {
 
                 // If the open fails, tempXML is left empty, and the caller then skips parsing.
-                file = new FileStream(dirname, FileMode.Open, FileAccess.Read);
+                file = new FileStream(path, FileMode.Open, FileAccess.Read);
                 sr = new StreamReader(file);
             }
             catch (IOException e)
